@@ -1,0 +1,83 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace GALSALOR
+{
+    /// <summary>
+    /// 主窗口：左侧导航，列表窗体嵌入右侧，其余窗体单独打开
+    /// </summary>
+    public class MainForm : Form
+    {
+        public MainForm()
+        {
+            InitializeComponent();
+            DataTable nav = Common.ShowNav("");
+            Nav.DisplayMember = "navtitle";
+            Nav.ValueMember = "navname";
+            Nav.DataSource = nav;
+        }
+
+        private void Nav_DoubleClick(object sender, EventArgs e)
+        {
+            if (Nav.SelectedValue != null)
+            {
+                OpenForm(Nav.SelectedValue.ToString());
+            }
+        }
+
+        /// <summary>
+        /// 打开导航名对应的窗体
+        /// </summary>
+        public Form OpenForm(string navname)
+        {
+            Type type = Type.GetType("GALSALOR." + navname.Trim());
+            if (type == null)
+            {
+                MessageBox.Show("该功能尚未开放！");
+                return null;
+            }
+            Form form = (Form)Activator.CreateInstance(type);
+            if (form.FormBorderStyle == FormBorderStyle.None)
+            {
+                Body.Controls.Clear();
+                form.TopLevel = false;
+                form.Dock = DockStyle.Fill;
+                Body.Controls.Add(form);
+                form.Show();
+            }
+            else
+            {
+                form.StartPosition = FormStartPosition.CenterScreen;
+                form.ShowDialog();
+            }
+            return form;
+        }
+
+        private ListBox Nav;
+        private Panel Body;
+
+        private void InitializeComponent()
+        {
+            this.Nav = new ListBox();
+            this.Body = new Panel();
+            this.SuspendLayout();
+            this.Nav.Dock = DockStyle.Left;
+            this.Nav.Name = "Nav";
+            this.Nav.Width = 180;
+            this.Nav.DoubleClick += new EventHandler(this.Nav_DoubleClick);
+            this.Body.Dock = DockStyle.Fill;
+            this.Body.Name = "Body";
+            this.ClientSize = new Size(1200, 760);
+            this.Controls.Add(this.Body);
+            this.Controls.Add(this.Nav);
+            this.Icon = Properties.Resources.sysico;
+            this.Name = "MainForm";
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.Text = "GALSALOR";
+            this.WindowState = FormWindowState.Maximized;
+            this.ResumeLayout(false);
+        }
+    }
+}
