@@ -7,6 +7,7 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using FastReport;
 using System.IO;
+using GALSALOR.DAL;
 
 namespace GALSALOR
 {

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using CCWin;
 using System.Data.SqlClient;
 using System.Globalization;
+using GALSALOR.DAL;
 
 namespace GALSALOR
 {

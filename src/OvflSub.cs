@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using GALSALOR.BLL;
 using GALSALOR.Model;
+using GALSALOR.DAL;
 namespace GALSALOR
 {
     public partial class OvflSub : Form

@@ -9,6 +9,7 @@ using System.Globalization;
 using System.Windows.Forms;
 using GALSALOR.BLL;
 using GALSALOR.Model;
+using GALSALOR.DAL;
 namespace GALSALOR
 {
 	/// <summary>

@@ -7,6 +7,7 @@ using GALSALOR.BLL;
 
 using CCWin;
 using CCWin.SkinControl;
+using GALSALOR.DAL;
 
 namespace GALSALOR
 {

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using GALSALOR.BLL;
+using GALSALOR.DAL;
 
 namespace GALSALOR
 {

@@ -7,6 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Model;
 using GALSALOR.BLL;
+using GALSALOR.DAL;
 
 namespace GALSALOR
 {

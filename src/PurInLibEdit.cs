@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using GALSALOR.BLL;
 using GALSALOR.Model;
+using GALSALOR.DAL;
 
 //采购单编辑操作
 

@@ -3,6 +3,7 @@ using System;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
+using GALSALOR.DAL;
 
 namespace GALSALOR
 {
