@@ -6,7 +6,7 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 db="${1:-galsalor}"
 ver=$(ls /usr/lib/postgresql | sort -n | tail -1)
-pg_lsclusters -h | grep -q "^$ver main .* online" || pg_ctlcluster "$ver" main start
+pg_lsclusters -h | grep -q "^$ver main .* online" || pg_ctlcluster "$ver" main start || pg_lsclusters -h | grep -q "^$ver main .* online"
 export PGOPTIONS="-c client_min_messages=warning"
 psql_() { su postgres -c "psql -v ON_ERROR_STOP=1 -q $*"; }
 psql_ "-c \"alter user postgres password 'postgres'\"" > /dev/null

@@ -17,10 +17,10 @@ insert into Sys_UserInfo (UserId, LoginName, realName, LoginPassword, Status, St
 
 -- navigation: navname is the form's Name
 insert into Sys_Navigation (id, navtitle, navname, sort) values
-    (1, '人员查询', 'ShowSta', 1),
-    (2, '会员查询', 'ShowAss', 2),
-    (3, '类别项目', 'TypeEdit', 3);
-select setval('sys_navigation_id_seq', 100);
+    (40, '人员查询', 'ShowSta', 40),
+    (41, '会员查询', 'ShowAss', 41),
+    (42, '类别项目', 'TypeEdit', 42);
+select setval('sys_navigation_id_seq', 1000);
 
 -- buttons: the codes each form reacts to; Icon names an image in Properties.Resources
 insert into Sys_ButtonTool (Id, ButtonName, BtnCode, Icon, ButType, Sort) values
@@ -31,8 +31,153 @@ insert into Sys_ButtonTool (Id, ButtonName, BtnCode, Icon, ButType, Sort) values
     (5, '审核', 'Audit', 'save1', 1, 5),
     (6, '作废', 'des', 'cancel', 1, 6),
     (7, '打印', 'print', 'print', 1, 7),
-    (8, '导出', 'down', 'down', 1, 8);
-select setval('sys_buttontool_id_seq', 100);
+    (8, '导出', 'down', 'down', 1, 8),
+    (9, '入库', 'InOk', 'save1', 1, 9),
+    (10, '收货', 'Cold', 'car', 1, 10),
+    (11, '库存调整', 'OvLib', 'jb', 1, 11),
+    (12, '窗体属性', 'WinAtt', 'jb', 1, 12);
+select setval('sys_buttontool_id_seq', 1000);
+
+-- ===== master data =====
+-- department display name (Common.ShowDept, V_StaffDept)
+update Base_Dept set Agency = '药房' where Id = 1;
+
+-- the company's store: StoreId 1 = dept 1 (the forms put the user's deptId into LibId)
+insert into Base_Store (StoreId, StoreNo, StoreName, DeptId, CompanyId, Address, State) values
+    (1, '01', '本店', 1, 1, '昆明市五华区人民中路1号', 1);
+select setval('base_store_storeid_seq', (select max(StoreId) from Base_Store));
+
+-- Base_Type codes: Tyname = label, Other1 = the code the forms use as value, Other2 = group name
+-- (Tyty 53: Other2 = the V_Bu_BuyId date column the lists filter on)
+insert into Base_Type (Tyname, Tyty, Other1, Other2, CompanyId, BuType) values
+    -- 11 units (Base_Goods.Unit = Tyname)
+    ('盒', 11, '1', '单位', 1, 0),
+    ('瓶', 11, '2', '单位', 1, 0),
+    ('袋', 11, '3', '单位', 1, 0),
+    ('支', 11, '4', '单位', 1, 0),
+    ('次', 11, '5', '单位', 1, 0),
+    -- 12 / BuType 525 goods category (Base_Goods.GoodsType = Other1; 25 = physiotherapy item)
+    ('化学药制剂', 12, '1', '商品类别', 1, 525),
+    ('中成药', 12, '2', '商品类别', 1, 525),
+    ('中药饮片', 12, '3', '商品类别', 1, 525),
+    ('医疗器械', 12, '4', '商品类别', 1, 525),
+    ('理疗项目', 12, '25', '商品类别', 1, 525),
+    -- 17 settlement (Bu_BuyLibId.FinalType = Other1; Bu_BuyId.FinalType = Tyname)
+    ('现金', 17, '1', '结算方式', 1, 0),
+    ('转账', 17, '2', '结算方式', 1, 0),
+    ('月结', 17, '3', '结算方式', 1, 0),
+    -- 18 goods state (Base_Goods.GoodsState = Other1; 1 and 5 are usable)
+    ('正常', 18, '1', '商品状态', 1, 0),
+    ('停购', 18, '2', '商品状态', 1, 0),
+    ('停售', 18, '3', '商品状态', 1, 0),
+    ('淘汰', 18, '4', '商品状态', 1, 0),
+    ('新品', 18, '5', '商品状态', 1, 0),
+    -- 20 document status (Status = Other1; 0 = all, for the search lists)
+    ('全部', 20, '0', '单据状态', 1, 0),
+    ('草稿', 20, '1', '单据状态', 1, 0),
+    ('确定', 20, '2', '单据状态', 1, 0),
+    ('已作废', 20, '3', '单据状态', 1, 0),
+    ('已收货', 20, '4', '单据状态', 1, 0),
+    ('已验收', 20, '5', '单据状态', 1, 0),
+    ('已入库', 20, '6', '单据状态', 1, 0),
+    -- 26 tax rate (Base_Goods.Tax = Tyname as a number)
+    ('0.13', 26, '1', '税率', 1, 0),
+    ('0.09', 26, '2', '税率', 1, 0),
+    ('0.06', 26, '3', '税率', 1, 0),
+    ('0.03', 26, '4', '税率', 1, 0),
+    ('0', 26, '5', '税率', 1, 0),
+    -- 32 sale type (Base_Goods.SaleType = Other1)
+    ('非处方药', 32, '1', '销售类型', 1, 0),
+    ('处方药', 32, '2', '销售类型', 1, 0),
+    ('非药品', 32, '3', '销售类型', 1, 0),
+    -- 33 dosage form (Base_Goods.Drug = Tyname)
+    ('颗粒剂', 33, '1', '剂型', 1, 0),
+    ('片剂', 33, '2', '剂型', 1, 0),
+    ('胶囊剂', 33, '3', '剂型', 1, 0),
+    ('口服液', 33, '4', '剂型', 1, 0),
+    ('其他', 33, '5', '剂型', 1, 0),
+    -- 37 order type (Bu_BuyId.BuType = Other1; PurInEdit saves 2)
+    ('普通采购', 37, '2', '订单类型', 1, 0),
+    ('紧急采购', 37, '4', '订单类型', 1, 0),
+    -- 49 member type (Base_Associator.Other2 = Other1)
+    ('普通会员', 49, '1', '会员类型', 1, 0),
+    ('银卡会员', 49, '2', '会员类型', 1, 0),
+    ('金卡会员', 49, '3', '会员类型', 1, 0),
+    -- 53 date field of the receiving/acceptance lists (Other2 = V_Bu_BuyId column)
+    ('订单日期', 53, '1', 'AddDate', 1, 0),
+    ('收货日期', 53, '2', 'GoDate', 1, 0),
+    ('验收日期', 53, '3', 'AccDate', 1, 0);
+
+-- suppliers; SoCode as Common.UpInvSoCode builds it: IvNo + name + pinyin initials + link + tel
+insert into Base_Investor (Sid, IvNo, IvName, IvsName, Area, IvLink, IvType, PerName, Tel, LinkPhone,
+                           RegAddress, LibAddress, AddName, AddDate, State, SoCode, CompanyId) values
+    (1, 'G001', '国药控股云南有限公司', '国药云南', '云南', '李明', '批发', '赵建国', '0871-65000001', '13700000001',
+     '昆明市官渡区民航路1号', '昆明市官渡区民航路1号', '1001', '2024-01-02 09:00', 1,
+     'G001国药控股云南有限公司gykgynyxgs李明0871-65000001', 1),
+    (2, 'G002', '昆明鑫源堂药业有限公司', '鑫源堂', '云南', '王芳', '批发', '陈志远', '0871-65000002', '13700000002',
+     '昆明市西山区滇池路8号', '昆明市西山区滇池路8号', '1001', '2024-01-02 09:00', 1,
+     'G002昆明鑫源堂药业有限公司kmxytyyyxgs王芳0871-65000002', 1);
+select setval('base_investor_sid_seq', (select max(Sid) from Base_Investor));
+
+-- goods: three drugs and three physiotherapy items (GoodsType 25, unit 次)
+insert into Base_Goods (Sid, GoodsNo, GoodsName, Spec, Unit, Manu, GoodsType, SaleType, Gname, Tax, Drug, BandCode,
+                        Approve, Location, GoodsState, Dur, Pack, MidPack, SaveIf, Yxq, SoCode,
+                        CostPrice, SalePrice, BaPrice, CompanyId, AddName, AddDate,
+                        ZhengPing, Dazhe, Jifen, zhongyaojishu) values
+    (1, '1001', '感冒灵颗粒', '10g*9袋', '盒', '华润三九医药股份有限公司', 2, '1', '感冒灵颗粒', 0.13, '颗粒剂', '6900000000011',
+     '国药准字Z44021940', '广东深圳', 1, 1, 40, 1, '密封', 24, '1001感冒灵颗粒gmlkl',
+     9.50, 15.00, 14.00, 1, '1001', '2024-01-02 09:00', false, true, true, false),
+    (2, '1002', '阿莫西林胶囊', '0.25g*24粒', '盒', '石药集团中诺药业(石家庄)有限公司', 1, '2', '阿莫西林胶囊', 0.13, '胶囊剂', '6900000000028',
+     '国药准字H13023964', '河北石家庄', 1, 1, 200, 1, '遮光，密封', 24, '1002阿莫西林胶囊amxljn',
+     6.80, 12.00, 11.00, 1, '1001', '2024-01-02 09:00', false, true, true, false),
+    (3, '1003', '板蓝根颗粒', '10g*20袋', '盒', '广州白云山和记黄埔中药有限公司', 2, '1', '板蓝根颗粒', 0.13, '颗粒剂', '6900000000035',
+     '国药准字Z44020396', '广东广州', 1, 1, 30, 1, '密封，防潮', 36, '1003板蓝根颗粒blgkl',
+     8.00, 13.50, 12.50, 1, '1001', '2024-01-02 09:00', false, true, true, false),
+    (4, '2001', '针灸理疗', '30分钟/次', '次', '本店', 25, '3', '针灸理疗', 0, '其他', null,
+     null, null, 1, 0, 0, 0, null, 0, '2001针灸理疗zjll',
+     10.00, 80.00, 70.00, 1, '1001', '2024-01-02 09:00', false, true, true, false),
+    (5, '2002', '推拿按摩', '45分钟/次', '次', '本店', 25, '3', '推拿按摩', 0, '其他', null,
+     null, null, 1, 0, 0, 0, null, 0, '2002推拿按摩tnam',
+     8.00, 60.00, 50.00, 1, '1001', '2024-01-02 09:00', false, true, true, false),
+    (6, '2003', '艾灸治疗', '20分钟/次', '次', '本店', 25, '3', '艾灸治疗', 0, '其他', null,
+     null, null, 1, 0, 0, 0, null, 0, '2003艾灸治疗ajzl',
+     6.00, 50.00, 45.00, 1, '1001', '2024-01-02 09:00', false, true, true, false);
+select setval('base_goods_sid_seq', (select max(Sid) from Base_Goods));
+
+-- one member: balance 500, 10 visits, 300 points, member type 2 (银卡会员, Tyty 49)
+insert into Base_Associator (Sid, AssociatorNo, AssociatorName, AssociatorType, AssociatorAge, AssociatorBrt,
+                             AssociatorPhone, AssociatorAdd, AssociatorSex, AssMeney, AssEndMoney, Freq, AssInter,
+                             Weight, Other2, SoCode, CompanyId, AddName, AddDate, State) values
+    (1, '800001', '李红', '储值卡', 45, '1979-03-12', '13900000001', '昆明市五华区青年路12号', '女',
+     1200.00, 500.00, 10, 300, '58kg', '2', '800001李红lh13900000001', 1, '1001', '2024-01-05 10:00', 1);
+select setval('base_associator_sid_seq', (select max(Sid) from Base_Associator));
+
+-- ===== issue 4: first dialogs: ChkStaff, ShowSta, ShowAss, TypeEdit, CtrEvent (navigation ids 40..49, button ids 40..49 if new ones are needed) =====
+
+
+-- ===== issue 5: purchase orders: PurIn, PurInEdit, ShowIvs, ShowGoods, History (navigation ids 50..59, button ids 50..59 if new ones are needed) =====
+
+
+-- ===== issue 6: receiving and acceptance: Delive_V, Accept_V (navigation ids 60..69, button ids 60..69 if new ones are needed) =====
+
+
+-- ===== issue 7: purchase receipts: PurInLib, PurInLibEdit (navigation ids 70..79, button ids 70..79 if new ones are needed) =====
+
+
+-- ===== issue 8: purchase returns: PurBack_V, PurBackEdit (navigation ids 80..89, button ids 80..89 if new ones are needed) =====
+
+
+-- ===== issue 9: stock summary and opening stock: LibSum_V, StockInitial_V (navigation ids 90..99, button ids 90..99 if new ones are needed) =====
+
+
+-- ===== issue 10: stock counts and slips: CheckEdit, PandianEdit, OvflAdd, OvflSub (navigation ids 100..109, button ids 100..109 if new ones are needed) =====
+
+
+-- ===== issue 11: goods archive: Exa_Goods (navigation ids 110..119, button ids 110..119 if new ones are needed) =====
+
+
+-- ===== issue 12: members and physiotherapy: Recharge, ConvInt, PhyTherEdit (navigation ids 120..129, button ids 120..129 if new ones are needed) =====
+
 
 -- the operator's role is granted every button of every navigation row
 insert into Sys_RolesAndNavigation (RolesId, NavigationId, ButtonId)
