@@ -152,6 +152,31 @@ insert into Base_Associator (Sid, AssociatorNo, AssociatorName, AssociatorType, 
      1200.00, 500.00, 10, 300, '58kg', '2', '800001李红lh13900000001', 1, '1001', '2024-01-05 10:00', 1);
 select setval('base_associator_sid_seq', (select max(Sid) from Base_Associator));
 
+-- ===== pickers: ShowIvs, ShowGoods, History, ShowGoodsLibDtl =====
+-- stored queries: plain SELECTs without WHERE (the code appends " where ..."; the WHERE may use any
+-- column of the view, e.g. goodsstate, CompanyId, socode, Qty).
+-- V_Goods: Common.GetGoods and ShowGoods; ShowGoodsLibDtl: Common.GoodsCount, OvflSub and the
+-- ShowGoodsLibDtl picker; HisPur: History with winname "HisPur" (the goods' purchase history).
+insert into Sys_QuerySql (QueryNo, SqlSen) values
+    ('V_Goods', 'SELECT Sid, GoodsNo, GoodsName, Spec, Unit, Manu, Typename, CostPrice, Price, SalePrice, GoodsTax, Approve, Location, BandCode FROM V_Goods'),
+    ('ShowGoodsLibDtl', 'SELECT Sid, GoodsNo, GoodsName, Spec, Unit, Manu, Typename, LotCode, BtNo, StarDate, EndDate, Qty, CostPrice, SalePrice, GoodsTax, Approve, Location, StoreName FROM V_GoodsLibDtl'),
+    ('HisPur', 'SELECT DocType, BuyNo, AddDate, InvNo, InvName, Buyer, stname, GoodsNo, GoodsName, Spec, Unit, Manu, LotCode, StartDate, EndDate, BuyQyt, CostPrice, CostMoney, SalePrice, Tax FROM V_InLibList');
+
+-- column captions of the pickers' grids (Common.ShowCol; DiName = the lower-case column name)
+insert into Sys_Dictionary (DiName, DiText) values
+    ('sid', 'ID'),
+    ('ivno', '供应商编号'), ('ivname', '供应商名称'), ('ivsname', '简称'), ('area', '地区'),
+    ('ivlink', '联系人'), ('linkphone', '联系人电话'), ('tel', '电话'), ('ivtype', '供应商类型'),
+    ('pername', '法人代表'), ('libaddress', '仓库地址'),
+    ('goodsno', '商品编号'), ('goodsname', '商品名称'), ('spec', '规格'), ('unit', '单位'),
+    ('manu', '生产厂家'), ('typename', '类别'), ('costprice', '进价'), ('price', '采购价'),
+    ('saleprice', '零售价'), ('goodstax', '税率'), ('approve', '批准文号'), ('location', '产地'),
+    ('bandcode', '条形码'), ('storename', '仓库'), ('goodsnunber', '库存数量'),
+    ('lotcode', '批号'), ('btno', '批次号'), ('stardate', '生产日期'), ('enddate', '有效期至'), ('qty', '数量'),
+    ('doctype', '单据类型'), ('buyno', '单据编号'), ('adddate', '制单日期'), ('invno', '供应商编号'),
+    ('invname', '供应商名称'), ('buyer', '采购员'), ('stname', '状态'), ('startdate', '生产日期'),
+    ('buyqyt', '数量'), ('costmoney', '进价金额'), ('tax', '税率');
+
 -- ===== issue 4: first dialogs: ChkStaff, ShowSta, ShowAss, TypeEdit, CtrEvent (navigation ids 40..49, button ids 40..49 if new ones are needed) =====
 
 
