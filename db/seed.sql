@@ -153,6 +153,21 @@ insert into Base_Associator (Sid, AssociatorNo, AssociatorName, AssociatorType, 
 select setval('base_associator_sid_seq', (select max(Sid) from Base_Associator));
 
 -- ===== issue 4: first dialogs: ChkStaff, ShowSta, ShowAss, TypeEdit, CtrEvent (navigation ids 40..49, button ids 40..49 if new ones are needed) =====
+-- captions of the ShowSta (V_StaffDept) and ShowAss (Common.ShowAllAss) grid columns (Common.ShowCol)
+insert into Sys_Dictionary (DiName, DiText) values
+    ('staffid', '员工编号'), ('staffname', '员工姓名'), ('stafftel', '联系电话'), ('staffaddres', '住址'),
+    ('enddate', '到期日期'), ('auditstate', '审核状态'), ('deptid', '部门编号'), ('nameid', '身份证号'),
+    ('workerid', '工号'), ('agency', '部门'), ('companyid', '公司编号'),
+    ('sid', '编号'), ('associatorno', '会员卡号'), ('associatorname', '会员姓名'), ('associatortype', '卡类型'),
+    ('associatorage', '年龄'), ('associatorbrt', '出生日期'), ('associatorphone', '电话'), ('associatoradd', '地址'),
+    ('associatorsex', '性别'), ('assmeney', '消费总额'), ('assendmoney', '余额'), ('freq', '剩余次数'),
+    ('other2', '会员类型'), ('other3', '备注');
+
+-- right-click menu (CtrEvent.ConteMs): ButType 2, the item's Name is BtnCode
+insert into Sys_ButtonTool (Id, ButtonName, BtnCode, Icon, ButType, Sort) values
+    (40, '刷新', 'browse', 'browse', 2, 1),
+    (41, '导出', 'down', 'down', 2, 2);
+insert into Sys_NavButton (NavigationId, ButtonId) values (40, 40), (40, 41), (41, 40), (41, 41);
 
 
 -- ===== issue 5: purchase orders: PurIn, PurInEdit, ShowIvs, ShowGoods, History (navigation ids 50..59, button ids 50..59 if new ones are needed) =====

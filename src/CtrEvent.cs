@@ -14,14 +14,15 @@ namespace GALSALOR
     {
         /// <summary>
         /// Clears input values in the given container and, recursively, in every nested container.
-        /// A control that has children is only descended into, never cleared itself.
+        /// A control that has children is only descended into, never cleared itself; a grid's
+        /// children are its scroll bars, so a grid is cleared.
         /// </summary>
         public static void ClearControlValue(Control parContainer)
         {
             for (int i = 0; i < parContainer.Controls.Count; i++)
             {
                 // 如果容器继续包含容器
-                if (parContainer.Controls[i].HasChildren) 
+                if (parContainer.Controls[i].HasChildren && !(parContainer.Controls[i] is DataGridView))
                 {
                     ClearControlValue(parContainer.Controls[i]);
                 }

@@ -46,11 +46,11 @@ namespace GALSALOR
 
         /// <summary>
         /// Doubles each single quote so the text stays inside its quoted SQL literal, e.g. O'Neil
-        /// becomes O''Neil; null becomes an empty string.
+        /// becomes O''Neil; null or empty becomes empty (an integer column passes "0", as SQL Server reads '').
         /// </summary>
-        private static string SqlText(string value)
+        private static string SqlText(string value, string empty = "")
         {
-            return value == null ? "" : value.Replace("'", "''");
+            return string.IsNullOrEmpty(value) ? empty : value.Replace("'", "''");
         }
 
         private void Save_Click(object sender, EventArgs e)
@@ -60,13 +60,13 @@ namespace GALSALOR
             {
                 // No column list, so these six values bind by Base_Type's column order and must
                 // keep this sequence.
-                object single = DbHelper.GetSingle("Insert Into Base_Type VALUES ('" + SqlText(this.Tyname.Text) + "','" + SqlText(this.Tyty.Text) + "','" + SqlText(this.Other1.Text) + "','" + SqlText(this.Other2.Text) + "','" + SqlText(this.com.Text) + "','" + SqlText(this.BuType.Text) + "')");
+                object single = DbHelper.GetSingle("Insert Into Base_Type VALUES ('" + SqlText(this.Tyname.Text) + "','" + SqlText(this.Tyty.Text, "0") + "','" + SqlText(this.Other1.Text) + "','" + SqlText(this.Other2.Text) + "','" + SqlText(this.com.Text, "0") + "','" + SqlText(this.BuType.Text, "0") + "')");
                 MessageBox.Show("保存成功！", "系统提示", MessageBoxButtons.OK);
                 this.Close();
             }
             else
             {
-                object single = DbHelper.GetSingle("Update Base_Type Set Tyname='" + SqlText(this.Tyname.Text) + "',Tyty='" + SqlText(this.Tyty.Text) + "',Other1='" + SqlText(this.Other1.Text) + "',Other2='" + SqlText(this.Other2.Text) + "',CompanyId='" + SqlText(this.com.Text) + "',BuType='" + SqlText(this.BuType.Text) + "' Where Tyid='" + SqlText(this.Id.Text) + "'");
+                object single = DbHelper.GetSingle("Update Base_Type Set Tyname='" + SqlText(this.Tyname.Text) + "',Tyty='" + SqlText(this.Tyty.Text, "0") + "',Other1='" + SqlText(this.Other1.Text) + "',Other2='" + SqlText(this.Other2.Text) + "',CompanyId='" + SqlText(this.com.Text, "0") + "',BuType='" + SqlText(this.BuType.Text, "0") + "' Where Tyid='" + SqlText(this.Id.Text) + "'");
                 MessageBox.Show("保存成功！", "系统提示", MessageBoxButtons.OK);
                 this.Close();
             }

@@ -51,5 +51,19 @@ namespace GALSALOR.Tests
             Assert.Equal("测试", log.Rows[0]["opration"]);
             Assert.Equal("日志内容", log.Rows[0]["contents"]);
         }
+
+        [Fact]
+        public void MainForm_OpenForm_OpensNavigationEntryAsDialog()
+        {
+            Ui.Operator();
+            MainForm main = new MainForm();
+            Form form = null;
+            int rows = -1;
+            Ui.Answer(DialogResult.Cancel, () => form = main.OpenForm("ShowSta"), f => rows = Ui.Get<DataGridView>(f, "Sdgv").Rows.Count);
+            Assert.IsType<ShowSta>(form);
+            Assert.Equal(2, rows);
+            Assert.Null(((ShowSta)form).staffid);
+            main.Dispose();
+        }
     }
 }

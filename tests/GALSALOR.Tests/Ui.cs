@@ -77,5 +77,18 @@ namespace GALSALOR.Tests
         {
             return DbHelper.Query(sql).Tables[0];
         }
+
+        /// <summary>
+        /// onModal for Answer: types file into a save dialog's name box and presses its save (accept) button.
+        /// </summary>
+        public static Action<Form> SaveAs(string file)
+        {
+            return f =>
+            {
+                foreach (Control c in f.Controls)
+                    if (c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown) c.Text = file;
+                ((Button)f.AcceptButton).PerformClick();
+            };
+        }
     }
 }
