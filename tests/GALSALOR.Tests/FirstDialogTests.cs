@@ -19,19 +19,14 @@ namespace GALSALOR.Tests
             return form;
         }
 
-        private static TextBox Box(Form form, string name)
-        {
-            return Ui.Get<SkinTextBox>(form, name).SkinTxt;
-        }
-
         [Fact]
         public void TypeEdit_New_InsertsRow_EmptyNumberBoxesSaveZero()
         {
             TypeEdit form = Open<TypeEdit>();
-            Box(form, "Tyname").Text = "片";
-            Box(form, "Tyty").Text = "99";
-            Box(form, "Other1").Text = "6";
-            Box(form, "Other2").Text = "单位";
+            form.Tyname.SkinTxt.Text = "片";
+            form.Tyty.SkinTxt.Text = "99";
+            form.Other1.SkinTxt.Text = "6";
+            form.Other2.SkinTxt.Text = "单位";
             var seen = Ui.Answer(DialogResult.OK, () => Ui.Call(form, "Save_Click", null, null));
             Assert.Contains(seen, s => s.Contains("保存成功！"));
             Assert.True(form.IsDisposed);
