@@ -971,6 +971,35 @@ create table Bu_Sale (
 create index Bu_Sale_SaleNo on Bu_Sale (SaleNo);
 
 -- ===== procedures and query rows of issue 6 =====
+-- GspAvgCost @BuyNo (Accept_V.InOk, after Status=6 and the Bu_Buy.Other3 stamp): puts the order's accepted
+-- lines (AccepQty > 0) into stock as new batches (BuType 9, BtNo = Bu_Buy.Other3, unit cost = received Price,
+-- else CostPrice; store = the order's LibId, else the company's default store), and first makes each goods'
+-- Base_Goods.CostPrice the moving average of its stock on hand and the accepted quantities.
+-- Returns the number of batches created.
+create function GspAvgCost(p_BuyNo varchar) returns int language plpgsql as $$
+declare
+    h Bu_BuyId%rowtype;
+    n int;
+begin
+    select * into h from Bu_BuyId where BuyNo = p_BuyNo;
+    update Base_Goods g
+       set CostPrice = round((greatest(coalesce(s.Qty, 0), 0) * coalesce(g.CostPrice, 0) + a.Money)
+                             / (greatest(coalesce(s.Qty, 0), 0) + a.Qty), 4)
+      from (select GoodsSid, sum(AccepQty) Qty, sum(AccepQty * coalesce(Price, CostPrice, 0)) Money
+              from Bu_Buy where BuyNo = p_BuyNo and AccepQty > 0 group by GoodsSid) a
+      left join (select GoodsId, sum(Qty) Qty from Base_Lot where CompanyId = h.CompanyId group by GoodsId) s
+             on s.GoodsId = a.GoodsSid
+     where g.Sid = a.GoodsSid;
+    insert into Base_Lot (CompanyId, StoreId, GoodsId, GoodsNo, LotCode, BtNo, StartDate, EndDate, Qty, InQty,
+                          CostPrice, SalePrice, Tax, InvId, BuyNo, BuType, Location)
+    select h.CompanyId, coalesce(h.LibId, (select min(StoreId) from Base_Store where CompanyId = h.CompanyId)),
+           b.GoodsSid, b.GoodsNo, b.LotCode, b.Other3, b.StartDate, b.EndDate, b.AccepQty, b.AccepQty,
+           coalesce(b.Price, b.CostPrice, 0), b.SalePrice, b.GoodsTax, h.InvId, h.BuyNo, 9, b.Location
+      from Bu_Buy b where b.BuyNo = p_BuyNo and b.AccepQty > 0;
+    get diagnostics n = row_count;
+    return n;
+end
+$$;
 
 
 -- ===== procedures and query rows of issue 7 =====

@@ -159,6 +159,13 @@ select setval('base_associator_sid_seq', (select max(Sid) from Base_Associator))
 
 
 -- ===== issue 6: receiving and acceptance: Delive_V, Accept_V (navigation ids 60..69, button ids 60..69 if new ones are needed) =====
+insert into Sys_Navigation (id, navtitle, navname, sort) values
+    (60, '采购收货', 'Delive_V', 60),
+    (61, '采购验收', 'Accept_V', 61);
+-- Delive_V: edit, del, browse, Audit (收货确认), des, Cold (收货联打); Accept_V: edit, del, browse, Audit, des, print, InOk
+insert into Sys_NavButton (NavigationId, ButtonId) values
+    (60, 2), (60, 3), (60, 4), (60, 5), (60, 6), (60, 10),
+    (61, 2), (61, 3), (61, 4), (61, 5), (61, 6), (61, 7), (61, 9);
 
 
 -- ===== issue 7: purchase receipts: PurInLib, PurInLibEdit (navigation ids 70..79, button ids 70..79 if new ones are needed) =====

@@ -178,14 +178,6 @@ namespace GALSALOR
                 {
                     dbill.AccDate.Text = ShowId.CurrentRow.Cells["AccDate"].Value.ToString();
                 }
-                if (ShowId.CurrentRow.Cells["AccDate"].Value == null)
-                {
-                    dbill.AccDate.Text = System.DateTime.Now.ToLongDateString();
-                }
-                else
-                {
-                    dbill.AccDate.Text = ShowId.CurrentRow.Cells["AccDate"].Value.ToString();
-                }
                 for (int i = 0; i < ShowDtl.RowCount; i++)
                 {
                     int n = dbill.Dtl.Rows.Add();
@@ -295,7 +287,7 @@ namespace GALSALOR
                         rols.Add(drs);
                         int i = Convert.ToInt32(drs.Cells[1].Value);
                         BIDll.Delete(i);
-                        BUll.DeleteNo(drs.Cells[2].Value.ToString());
+                        BUll.DeleteNo(drs.Cells["BuyNo"].Value.ToString());
                     }
                 }
                 foreach (DataGridViewRow row in rols)
@@ -309,7 +301,7 @@ namespace GALSALOR
         {
             if (ShowId.Rows.Count > 0)
             {
-                if (ShowId.CurrentRow.Cells["Status"].Value.ToString().Trim() == "已收货" && ShowId.CurrentRow.Cells["AccDate"].Value.ToString() != null)
+                if (ShowId.CurrentRow.Cells["Status"].Value.ToString().Trim() == "已收货" && ShowId.CurrentRow.Cells["AccDate"].Value.ToString() != "")
                 {
                     int num = DbHelper.ExecuteSql("UPDATE Bu_BuyId SET OkFlag2='" + SqlText(Common.LoginUser) + "',Other3='" + System.DateTime.Now.ToString("yyyy-MM-dd") + "',Status=5 WHERE BuyNo ='" + SqlText(ShowId.CurrentRow.Cells["BuyNo"].Value.ToString()) + "'");
                     if (num > 0)
@@ -323,7 +315,7 @@ namespace GALSALOR
                         MessageBox.Show("确认失败，请检查单据！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                 }
-                else if (ShowId.CurrentRow.Cells["AccDate"].Value.ToString() == null)
+                else if (ShowId.CurrentRow.Cells["AccDate"].Value.ToString() == "")
                 {
                     MessageBox.Show("请先验收后，再审核！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
@@ -517,7 +509,7 @@ namespace GALSALOR
         private void skinLabel7_Click(object sender, EventArgs e)
         {
             var now = DateTime.Now;
-            SoStartDate.Text = new DateTime(now.Year, now.Month, 1).ToString();
+            SoStartDate.Text = new DateTime(now.Year, now.Month, 1).ToString("yyyy-MM-dd");
             SoEndDate.Text = DateTime.Now.ToString("yyyy-MM-dd");
             Browse();
             SoGoodsInfo.Focus();
@@ -527,8 +519,8 @@ namespace GALSALOR
             var now = DateTime.Now.AddMonths(-1);
             var firstDay = new DateTime(now.Year, now.Month, 1);
             var lastDay = firstDay.AddMonths(1).AddDays(-1);
-            SoStartDate.Text = firstDay.ToString();
-            SoEndDate.Text = lastDay.ToString();
+            SoStartDate.Text = firstDay.ToString("yyyy-MM-dd");
+            SoEndDate.Text = lastDay.ToString("yyyy-MM-dd");
             Browse();
             SoGoodsInfo.Focus();
         }

@@ -403,6 +403,7 @@ namespace GALSALOR
             // 
             // SoEndDate
             // 
+            this.SoEndDate.CustomFormat = "yyyy-MM-dd";
             this.SoEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.SoEndDate.Location = new System.Drawing.Point(632, 41);
             this.SoEndDate.Name = "SoEndDate";
@@ -412,6 +413,7 @@ namespace GALSALOR
             // 
             // SoStartDate
             // 
+            this.SoStartDate.CustomFormat = "yyyy-MM-dd";
             this.SoStartDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.SoStartDate.Location = new System.Drawing.Point(446, 41);
             this.SoStartDate.Name = "SoStartDate";

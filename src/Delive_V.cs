@@ -232,7 +232,7 @@ namespace GALSALOR
                             list.Add(row);
                             int sid = Convert.ToInt32(row.Cells[1].Value);
                             BLL.Delete(sid);
-                            BBLL.DeleteNo(row.Cells[2].Value.ToString());
+                            BBLL.DeleteNo(row.Cells["BuyNo"].Value.ToString());
                         }
                     }
                     foreach (DataGridViewRow delrow in list)
@@ -485,7 +485,7 @@ namespace GALSALOR
         {
             System.DateTime today = System.DateTime.Now;
             System.DateTime firstDay = new DateTime(today.Year, today.Month, 1);
-            SoStartDate.Text = firstDay.ToString();
+            SoStartDate.Text = firstDay.ToString("yyyy-MM-dd");
             SoEndDate.Text = System.DateTime.Now.ToString("yyyy-MM-dd");
             Browse();
             SoGoodsInfo.Focus();
@@ -502,8 +502,8 @@ namespace GALSALOR
             // 上月的最后一天
 
             System.DateTime lastDay = firstDay.AddMonths(1).AddDays(-1);
-            SoStartDate.Text = firstDay.ToString();
-            SoEndDate.Text = lastDay.ToString();
+            SoStartDate.Text = firstDay.ToString("yyyy-MM-dd");
+            SoEndDate.Text = lastDay.ToString("yyyy-MM-dd");
             Browse();
             SoGoodsInfo.Focus();
         }
