@@ -401,7 +401,7 @@ create table Bu_BuyId (
 -- order lines. PurInEdit writes BuyNo, GoodsNo, GoodsName, GoodsType (= spec), CostPrice, SalePrice,
 -- BuyQyt, CostMoney, SaleMoney, GoodsTax, GoodsSid.
 -- DeliveEdit (receiving): OkQty (received qty), Price (received unit price), OkMoney, LotCode,
--- StartDate, EndDate, Location, DtlState. AcceptEdit: AccepQty (accepted qty), QsState (quality
+-- StartDate, EndDate, Location. AcceptEdit: AccepQty (accepted qty), QsState (quality
 -- state, e.g. 合格 / 不合格). Accept_V.InOk stamps Other3 (18 digits) = the batch number (BtNo)
 -- GspAvgCost gives the batches it creates.
 create table Bu_Buy (
