@@ -177,6 +177,23 @@ select setval('base_associator_sid_seq', (select max(Sid) from Base_Associator))
 
 
 -- ===== issue 12: members and physiotherapy: Recharge, ConvInt, PhyTherEdit (navigation ids 120..129, button ids 120..129 if new ones are needed) =====
+-- navigation: Recharge and ConvInt first pick a member with ShowAss (MainForm.OpenForm)
+insert into Sys_Navigation (id, navtitle, navname, sort) values
+    (120, '会员充值', 'Recharge', 120),
+    (121, '会员积分兑换', 'ConvInt', 121),
+    (122, '理疗服务', 'PhyTherEdit', 122);
+
+-- PhyTherEdit's item list; the code appends " Where SoCode like '%x%' AND GoodsType=25 AND CompanyId=n"
+insert into Sys_QuerySql (QueryNo, SqlSen) values
+    ('Rx_Goods', 'SELECT Sid, GoodsNo, GoodsName, Spec, Unit, SalePrice Price, SoCode, GoodsType, CompanyId FROM Base_Goods');
+
+-- captions of the PhyTherEdit item grid and the ShowGma grid (Common.ShowCol)
+insert into Sys_Dictionary (DiName, DiText) values
+    ('sid', '编号'), ('goodsno', '商品编码'), ('goodsname', '商品名称'), ('spec', '规格'), ('unit', '单位'),
+    ('price', '单价'), ('socode', '检索码'), ('goodstype', '商品类别'), ('companyid', '公司编号'),
+    ('associatorno', '会员卡号'), ('associatorname', '会员姓名'), ('associatorsex', '性别'), ('associatorage', '年龄'),
+    ('associatorphone', '会员电话'), ('associatoradd', '地址'), ('weight', '体重'), ('assendmoney', '会员余额'),
+    ('freq', '剩余次数'), ('other2', '会员类型'), ('other3', '导诊检测'), ('adddate', '登记时间');
 
 
 -- the operator's role is granted every button of every navigation row

@@ -75,7 +75,7 @@ namespace GALSALOR
                 // InvariantCulture keeps '.' as the decimal point, so 12.5 is written as 12.5 and
                 // not as 12,5, which SQL would read as two values. AddDate is cut to whole
                 // minutes.
-                str += "VALUES (" + Common.GetComId() + ",'" + associatorNo + "'," + oldInter.ToString(CultureInfo.InvariantCulture) + "," + conv.ToString(CultureInfo.InvariantCulture) + "," + Common.LoginUser + ", '" + Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd HH:mm")) + "',2)";
+                str += "VALUES (" + Common.GetComId() + ",'" + associatorNo + "'," + oldInter.ToString(CultureInfo.InvariantCulture) + "," + conv.ToString(CultureInfo.InvariantCulture) + ",'" + Common.LoginUser + "', '" + Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd HH:mm")) + "',2)";
                 // The history row is inserted before the balance update.
                 object obj = DbHelper.GetSingle(str);
                 // Positive amounts subtract from the balance and negative ones add their absolute

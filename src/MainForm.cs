@@ -1,7 +1,9 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
+using GALSALOR.DAL;
 
 namespace GALSALOR
 {
@@ -39,6 +41,16 @@ namespace GALSALOR
                 return null;
             }
             Form form = (Form)Activator.CreateInstance(type);
+            if (navname == "Recharge" || navname == "ConvInt")
+            {
+                // 先选会员，再把会员档案填入窗体的公共文本框（累计消费列名为 AssMeney）
+                ShowAss ass = new ShowAss();
+                ass.ShowDialog();
+                if (ass.hyid == null) return null;
+                DataRow row = DbHelper.Query("SELECT * FROM Base_Associator WHERE Sid=@Sid", new SqlParameter("@Sid", Convert.ToInt32(ass.hyid))).Tables[0].Rows[0];
+                foreach (string name in new[] { "Sid", "AssociatorNo", "AssociatorName", "AssociatorPhone", "AssInter", "AssEndMoney", "AssMoney" })
+                    foreach (Control c in form.Controls.Find(name, false)) c.Text = row[name == "AssMoney" ? "AssMeney" : name].ToString();
+            }
             if (form.FormBorderStyle == FormBorderStyle.None)
             {
                 Body.Controls.Clear();

@@ -318,9 +318,7 @@ namespace GALSALOR
 					PrintRp();
 					insXS();
 					subAss(sum.Text, sumfr.Text);
-					// In this branch the amount logged and texted is the balance shown, not the
-					// item total.
-					msg(EndMoney.Text);
+					msg(sum.Text);
 					Restart();
 					return;
 				}
@@ -373,10 +371,10 @@ namespace GALSALOR
 		/// </summary>
 		private void insXS()
 		{
-			Bu_SaleId bu_SaleId = new Bu_SaleId();
-			Bu_SaleId bu_SaleId2 = new Bu_SaleId();
-			Bu_Sale bu_Sale = new Bu_Sale();
-			Bu_Sale bu_Sale2 = new Bu_Sale();
+			BLL.Bu_SaleId bu_SaleId = new BLL.Bu_SaleId();
+			Model.Bu_SaleId bu_SaleId2 = new Model.Bu_SaleId();
+			BLL.Bu_Sale bu_Sale = new BLL.Bu_Sale();
+			Model.Bu_Sale bu_Sale2 = new Model.Bu_Sale();
 			bu_SaleId2.SaleNo = DiagNo.Text;
 			bu_SaleId2.SaleInId = new int?((int)Convert.ToInt16(Common.UserInfo().Rows[0]["deptId"]));
 			bu_SaleId2.BuyId = new int?(Convert.ToInt32(patid));
