@@ -1632,6 +1632,8 @@ namespace GALSALOR
 			this.toolStripSeparator1.Size = new Size(6, 31);
 			this.SoTxt.Name = "SoTxt";
 			this.SoTxt.Size = new Size(200, 31);
+			// Mono lays a ToolStripTextBox out at its text box's preferred width, which is 0.
+			this.SoTxt.Control.MinimumSize = new Size(200, 0);
 			this.SoTxt.KeyDown += new KeyEventHandler(this.SoTxt_KeyDown);
 			this.toolStripSeparator3.Name = "toolStripSeparator3";
 			this.toolStripSeparator3.Size = new Size(6, 31);
