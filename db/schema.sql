@@ -980,6 +980,54 @@ create index Bu_Sale_SaleNo on Bu_Sale (SaleNo);
 
 
 -- ===== procedures and query rows of issue 11 =====
+-- dbo.fn_GetPym(s): the pinyin initials of s (感冒灵颗粒 → gmlkl). A Chinese character's initial is found
+-- from its GBK code: the first-level GB2312 characters (B0A1..D7F9) are in pinyin order, so the initial is
+-- the one whose first character (啊 a, 芭 b, 擦 c, …) is the last not above it. Other Chinese characters
+-- (second level, GBK extensions) give no initial; any other character is kept as it is.
+create or replace function dbo.fn_GetPym(s varchar) returns varchar
+    language plpgsql immutable as $$
+declare
+    letters constant text := 'abcdefghjklmnopqrstwxyz';
+    firsts constant text := '啊芭擦搭蛾发噶哈击喀垃妈拿哦啪期然撒塌挖昔压匝';
+    res text := '';
+    ch text;
+    b bytea;
+begin
+    for i in 1 .. coalesce(length(s), 0) loop
+        ch := substr(s, i, 1);
+        if ascii(ch) not between 19968 and 40869 then
+            res := res || ch;
+            continue;
+        end if;
+        b := convert_to(ch, 'GBK');
+        if b between convert_to('啊', 'GBK') and convert_to('座', 'GBK') then
+            for j in reverse length(letters) .. 1 loop
+                if b >= convert_to(substr(firsts, j, 1), 'GBK') then
+                    res := res || substr(letters, j, 1);
+                    exit;
+                end if;
+            end loop;
+        end if;
+    end loop;
+    return res;
+end
+$$;
+
+-- EXEC UpSocode 'Goods', GoodsNo (Exa_Goods after adding a goods): the goods' search code becomes
+-- number + name + pinyin initials of the name; returns the rows updated.
+create or replace function UpSocode(p_kind varchar, p_no varchar) returns integer
+    language plpgsql as $$
+declare
+    n integer := 0;
+begin
+    if p_kind = 'Goods' then
+        update Base_Goods set SoCode = coalesce(GoodsNo, '') || coalesce(GoodsName, '') || dbo.fn_GetPym(GoodsName)
+        where GoodsNo = p_no;
+        get diagnostics n = row_count;
+    end if;
+    return n;
+end
+$$;
 
 
 -- ===== procedures and query rows of issue 12 =====

@@ -174,6 +174,10 @@ select setval('base_associator_sid_seq', (select max(Sid) from Base_Associator))
 
 
 -- ===== issue 11: goods archive: Exa_Goods (navigation ids 110..119, button ids 110..119 if new ones are needed) =====
+-- new goods: Exa_Goods with Spid 0; edit: MainForm.OpenForm picks the goods with ShowGoods first
+insert into Sys_Navigation (id, navtitle, navname, sort) values
+    (110, '新增商品', 'Exa_Goods', 110),
+    (111, '修改商品', 'Exa_Goods ShowGoods', 111);
 
 
 -- ===== issue 12: members and physiotherapy: Recharge, ConvInt, PhyTherEdit (navigation ids 120..129, button ids 120..129 if new ones are needed) =====

@@ -353,6 +353,7 @@ namespace GALSALOR
             this.Dur.Name = "Dur";
             this.Dur.Size = new System.Drawing.Size(150, 29);
             this.Dur.TabIndex = 21;
+            this.Dur.Text = "0";
             // 
             // GoodsState
             // 

@@ -84,6 +84,10 @@ namespace GALSALOR
                 // Rows[0] assumes the Sid exists. An empty table throws here.
                 System.Data.DataTable dt = bll_goods.GetList("Sid=" + Spid).Tables[0];
                 //initial form
+                GoodsNo.Text = dt.Rows[0]["GoodsNo"].ToString();
+                GoodsName.Text = dt.Rows[0]["GoodsName"].ToString();
+                Spec.Text = dt.Rows[0]["Spec"].ToString();
+                Manu.Text = dt.Rows[0]["Manu"].ToString();
                 GoodsState.SelectedValue = dt.Rows[0]["GoodsState"].ToString();
                 Unit.Text = dt.Rows[0]["Unit"].ToString();
                 TypeName.SelectedValue = dt.Rows[0]["GoodsType"].ToString();
@@ -254,7 +258,7 @@ namespace GALSALOR
             model_goods.GoodsState = Convert.ToInt32(GoodsState.SelectedValue);
             model_goods.RxType = RxType.Text;
             model_goods.SIType = SiType.Text;
-            model_goods.Dur = Convert.ToInt32(Dur.SelectedValue);
+            model_goods.Dur = Convert.ToInt32(Dur.Text);
             model_goods.RegNo = RegNo.Text;
             // Pack has no designer default. An empty or non-numeric box throws a FormatException
             // here and nothing is saved. The fields that default to "0" parse as long as the user
