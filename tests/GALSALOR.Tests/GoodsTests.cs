@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using Xunit;
+
+namespace GALSALOR.Tests
+{
+    public class GoodsTests
+    {
+        // Opens the navigation row from the main window (pick answers a picker); in the open Exa_Goods
+        // act(form) types as a user would, then Save is clicked and its boxes answered (seen).
+        private static Exa_Goods OpenAndSave(string navname, Action<Exa_Goods> act, List<string> seen, Action<Form> pick = null)
+        {
+            Ui.Operator();
+            MainForm main = new MainForm();
+            Exa_Goods form = null;
+            Ui.Answer(DialogResult.Cancel, () => main.OpenForm(navname), f =>
+            {
+                if (!(f is Exa_Goods)) { pick(f); return; }
+                form = (Exa_Goods)f;
+                act(form);
+                seen.AddRange(Ui.Answer(DialogResult.OK, () => Ui.Call(f, "Save_Click", null, null)));
+            });
+            main.Dispose();
+            return form;
+        }
+
+        private static string Text(Exa_Goods form, string name) { return Ui.Get<Control>(form, name).Text; }
+
+        private static void Type(Exa_Goods form, string name, string text) { Ui.Get<Control>(form, name).Text = text; }
+
+        [Fact]
+        public void AddGoods_ProposesNextNumber_FillsLists_SavesWithSearchCode()
+        {
+            string last = Ui.Rows("select GoodsNo from Base_Goods where CompanyId=1 order by Sid desc limit 1").Rows[0][0].ToString();
+            string no = null, addName = null;
+            var seen = new List<string>();
+            Exa_Goods form = OpenAndSave("Exa_Goods", f =>
+            {
+                no = Text(f, "GoodsNo");
+                addName = Text(f, "AddName");
+                Ui.Get<ComboBox>(f, "TypeName").SelectedValue = "2";
+                Ui.Get<ComboBox>(f, "SaleType").SelectedValue = "2";
+                Type(f, "Unit", "瓶");
+                Type(f, "GoodsName", "复方甘草片");
+                Type(f, "Spec", "100片");
+                Type(f, "Manu", "北京双鹤药业");
+                Type(f, "Pack", "50");
+                Type(f, "SalePrice", "6.5");
+            }, seen);
+            Assert.Equal((int.Parse(last) + 1).ToString(), no);
+            Assert.Equal("张丽", addName);
+            foreach (string list in new[] { "TypeName:12 AND BuType=525", "SaleType:32", "Unit:11", "Tax:26", "Drug:33", "GoodsState:18" })
+            {
+                string[] l = list.Split(':');
+                Assert.Equal(Ui.Rows("select * from Base_Type where Tyty=" + l[1]).Rows.Count, Ui.Get<ComboBox>(form, l[0]).Items.Count);
+            }
+            Assert.Contains(seen, s => s.Contains("保存成功！"));
+            DataRow row = Ui.Rows("select * from Base_Goods where GoodsNo='" + no + "'").Rows[0];
+            Assert.Equal("复方甘草片", row["GoodsName"]);
+            Assert.Equal("北京双鹤药业", row["Manu"]);
+            Assert.Equal(2, row["GoodsType"]);
+            Assert.Equal("瓶", row["Unit"]);
+            Assert.Equal(6.5m, row["SalePrice"]);
+            Assert.Equal("1001", row["AddName"]);
+            Assert.Equal(no + "复方甘草片ffgcp", row["SoCode"]);
+        }
+
+        [Fact]
+        public void AddGoods_DuplicateNumber_IsRefusedWithMessage()
+        {
+            var seen = new List<string>();
+            OpenAndSave("Exa_Goods", form =>
+            {
+                Type(form, "GoodsNo", "1001");
+                Type(form, "GoodsName", "重复编号");
+                Type(form, "Pack", "0");
+                Type(form, "SalePrice", "1");
+            }, seen);
+            Assert.Contains(seen, s => s.Contains("对不起，此商品编号已经存在。"));
+            Assert.DoesNotContain(seen, s => s.Contains("保存成功！"));
+            Assert.Equal("感冒灵颗粒", Ui.Rows("select GoodsName from Base_Goods where GoodsNo='1001'").Rows[0][0]);
+            Assert.Equal(1, Ui.Rows("select * from Base_Goods where GoodsNo='1001'").Rows.Count);
+        }
+
+        [Fact]
+        public void FnGetPym_GivesInitialAtEachRangeStartAndEnd_KeepsOtherCharacters()
+        {
+            DataRow r = Ui.Rows("select dbo.fn_GetPym('啊芭擦搭蛾发噶哈击喀垃妈拿哦啪期然撒塌挖昔压匝') a, dbo.fn_GetPym('澳怖错堕贰咐过祸骏阔络穆诺沤瀑群弱所唾误迅孕座') b, dbo.fn_GetPym('维生素C片') c").Rows[0];
+            Assert.Equal("abcdefghjklmnopqrstwxyz", r["a"]);
+            Assert.Equal("abcdefghjklmnopqrstwxyz", r["b"]);
+            Assert.Equal("wssCp", r["c"]);
+        }
+    }
+}
