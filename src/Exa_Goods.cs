@@ -127,7 +127,7 @@ namespace GALSALOR
                 NOTE.Text = dt.Rows[0]["NOTE"].ToString();
                 
                 UsNum.Text = dt.Rows[0]["UsNum"].ToString();
-                EndDate.Text = dt.Rows[0]["EndDate"].ToString();
+                EndDate.Text = string.Format("{0:d}", dt.Rows[0]["EndDate"]);
                 other1.Text = dt.Rows[0]["other1"].ToString();
                 AddName.Text = dt.Rows[0]["AddName"].ToString();
                 Yxq.Text = dt.Rows[0]["Yxq"].ToString();

@@ -32,6 +32,16 @@ namespace GALSALOR
         /// </summary>
         public Form OpenForm(string navname)
         {
+            if (navname.Trim() == "Exa_Goods ShowGoods")
+            {
+                // 修改商品：先用 ShowGoods 选出商品，再按其 Sid 打开 Exa_Goods
+                ShowGoods pick = new ShowGoods();
+                pick.ShowDialog();
+                if (pick.spbm == null) return null;
+                Exa_Goods goods = new Exa_Goods { Spid = Convert.ToInt32(pick.spid) };
+                goods.ShowDialog();
+                return goods;
+            }
             Type type = Type.GetType("GALSALOR." + navname.Trim());
             if (type == null)
             {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
+using GALSALOR.DAL;
 using Xunit;
 
 namespace GALSALOR.Tests
@@ -65,6 +66,41 @@ namespace GALSALOR.Tests
             Assert.Equal(6.5m, row["SalePrice"]);
             Assert.Equal("1001", row["AddName"]);
             Assert.Equal(no + "复方甘草片ffgcp", row["SoCode"]);
+            ShowGoods picker = new ShowGoods { sotxt = "ffgcp" };
+            Ui.Answer(DialogResult.OK, () => picker.Show());
+            DataTable found = (DataTable)Ui.Get<DataGridView>(picker, "Sdgv").DataSource;
+            Assert.Equal(1, found.Rows.Count);
+            Assert.Equal(no, found.Rows[0]["GoodsNo"]);
+            picker.Dispose();
+        }
+
+        [Fact]
+        public void EditGoods_PickedWithShowGoods_LoadsFields_SavesChangedPriceKeepsTheRest()
+        {
+            DbHelper.ExecuteSql("insert into Base_Goods (GoodsNo, GoodsName, Spec, Unit, Manu, GoodsType, SaleType, Gname, Tax, Drug, BandCode, Approve, Location, GoodsState, Dur, Pack, MidPack, SaveIf, Yxq, SoCode, CostPrice, SalePrice, BaPrice, CompanyId, AddName, AddDate, EndDate, ZhengPing, Dazhe, Jifen, zhongyaojishu)"
+                + " values ('9101', '西瓜霜润喉片', '0.6g*24片', '盒', '桂林三金药业', 2, '1', '西瓜霜润喉片', 0.09, '片剂', '6900000001101', '国药准字Z45021595', '广西桂林', 1, 1, 100, 1, '密封', 24, '9101西瓜霜润喉片xgsrhp', 5.2, 9.8, 9, 1, '1001', '2024-02-01 10:00', '2027-06-30', true, false, true, false)");
+            DataRow before = Ui.Rows("select * from Base_Goods where GoodsNo='9101'").Rows[0];
+            string shown = null;
+            var seen = new List<string>();
+            OpenAndSave("Exa_Goods ShowGoods", f =>
+            {
+                shown = string.Join("|", Text(f, "GoodsNo"), Text(f, "GoodsName"), Text(f, "Spec"), Text(f, "Manu"), Text(f, "SalePrice"), Text(f, "AddName"));
+                Type(f, "SalePrice", "12.5");
+            }, seen, pick =>
+            {
+                Ui.Get<TextBox>(pick, "SoTxt").Text = "xgsrhp";
+                Ui.Call(pick, "SoOk_Click", null, null);
+                Ui.Call(pick, "SelOk_Click", null, null);
+            });
+            Assert.Equal("9101|西瓜霜润喉片|0.6g*24片|桂林三金药业|9.8000|张丽", shown);
+            Assert.Contains(seen, s => s.Contains("保存成功！"));
+            DataRow after = Ui.Rows("select * from Base_Goods where GoodsNo='9101'").Rows[0];
+            Assert.Equal(12.5m, after["SalePrice"]);
+            foreach (DataColumn c in before.Table.Columns)
+            {
+                if (c.ColumnName == "saleprice" || c.ColumnName == "goodsupdate") continue;
+                Assert.Equal(c.ColumnName + "=" + before[c.ColumnName], c.ColumnName + "=" + after[c.ColumnName]);
+            }
         }
 
         [Fact]
