@@ -974,6 +974,50 @@ create index Bu_Sale_SaleNo on Bu_Sale (SaleNo);
 
 
 -- ===== procedures and query rows of issue 7 =====
+-- AvgCost(BuyNo): posts an audited purchase receipt or return (Bu_BuyLibId / Bu_BuyLib) to stock.
+--  BuType 2 (receipt): the goods' CostPrice becomes the moving average
+--      (stock qty × CostPrice + Σ BuyQyt × line CostPrice) / (stock qty + Σ BuyQyt), stock counted before
+--      the receipt (never below 0); then each line becomes a Base_Lot batch (BtNo = Other3, Qty = BuyQyt)
+--      in the header's store (LibId, else the company's default store).
+--  BuType 3 (return): each line's BuyQyt is taken out of the batch with the line's goods, BtNo = Other3
+--      and LotCode; the average cost stays (the goods leave at it).
+-- A document already in the stock log is not posted again. Returns the number of lines posted.
+create function AvgCost(p_BuyNo varchar) returns int language plpgsql as $$
+declare
+    h Bu_BuyLibId%rowtype;
+    n int;
+begin
+    select * into h from Bu_BuyLibId where BuyNo = p_BuyNo;
+    if not found or exists (select 1 from Bu_LibFlow where BuyNo = p_BuyNo) then
+        return 0;
+    end if;
+    if h.BuType = 2 then
+        update Base_Goods g set CostPrice = round((q.Stock * coalesce(g.CostPrice, 0) + q.Money) / (q.Stock + q.Qty), 4)
+        from (select x.GoodsSid,
+                     greatest((select coalesce(sum(l.Qty), 0) from Base_Lot l
+                               where l.GoodsId = x.GoodsSid and l.CompanyId = h.CompanyId), 0) Stock,
+                     sum(x.BuyQyt) Qty, sum(x.BuyQyt * x.CostPrice) Money
+              from Bu_BuyLib x where x.BuyNo = p_BuyNo group by x.GoodsSid) q
+        where g.Sid = q.GoodsSid and q.Stock + q.Qty > 0;
+        insert into Base_Lot (CompanyId, StoreId, GoodsId, GoodsNo, LotCode, BtNo, StartDate, EndDate, Qty, InQty,
+                              CostPrice, SalePrice, Tax, InvId, BuyNo, BuType, Location)
+        select h.CompanyId,
+               coalesce(h.LibId, (select min(s.StoreId) from Base_Store s where s.CompanyId = h.CompanyId)),
+               x.GoodsSid, x.GoodsNo, x.LotCode, x.Other3, x.StartDate, x.EndDate, x.BuyQyt, x.BuyQyt,
+               x.CostPrice, x.Price, x.GoodsTax, h.InvId, h.BuyNo, 2, x.Location
+        from Bu_BuyLib x where x.BuyNo = p_BuyNo order by x.Sid;
+    elsif h.BuType = 3 then
+        update Base_Lot l set Qty = l.Qty - r.Qty, LastNo = p_BuyNo, LastType = 3
+        from (select x.GoodsSid, x.Other3, coalesce(x.LotCode, '') LotCode, sum(x.BuyQyt) Qty
+              from Bu_BuyLib x where x.BuyNo = p_BuyNo group by x.GoodsSid, x.Other3, coalesce(x.LotCode, '')) r
+        where l.CompanyId = h.CompanyId and l.GoodsId = r.GoodsSid and l.BtNo = r.Other3
+          and coalesce(l.LotCode, '') = r.LotCode;
+    end if;
+    select count(*) into n from Bu_BuyLib where BuyNo = p_BuyNo;
+    return n;
+end
+$$;
+
 
 
 -- ===== procedures and query rows of issue 9 =====

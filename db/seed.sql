@@ -162,6 +162,8 @@ select setval('base_associator_sid_seq', (select max(Sid) from Base_Associator))
 
 
 -- ===== issue 7: purchase receipts: PurInLib, PurInLibEdit (navigation ids 70..79, button ids 70..79 if new ones are needed) =====
+insert into Sys_Navigation (id, navtitle, navname, sort) values (70, '采购入库', 'PurInLib', 70);
+insert into Sys_NavButton (NavigationId, ButtonId) values (70, 1), (70, 2), (70, 3), (70, 4), (70, 5), (70, 6);
 
 
 -- ===== issue 8: purchase returns: PurBack_V, PurBackEdit (navigation ids 80..89, button ids 80..89 if new ones are needed) =====

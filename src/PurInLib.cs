@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Model;
 using GALSALOR.BLL;
 using GALSALOR.DAL;
 
@@ -38,6 +37,7 @@ namespace GALSALOR
                         // The icon is looked up by name in the project resources. A name not found
                         // there leaves the button without an image.
                         btnCode.Image = (Image)(GALSALOR.Properties.Resources.ResourceManager.GetObject(dt.Rows[i]["Icon"].ToString()));
+                        btnCode.Click += new EventHandler(Button_Click);
                         Btn.Items.Add(btnCode);
                     }
                 }
@@ -142,7 +142,7 @@ namespace GALSALOR
                     f.Ivname.Text = ShowId.CurrentRow.Cells["InvName"].Value.ToString();
                     f.ISid.Text = ShowId.CurrentRow.Cells["InvId"].Value.ToString();
                     f.FinalType.Text = ShowId.CurrentRow.Cells["finalType"].Value.ToString();
-                    f.Status.Text = ShowId.CurrentRow.Cells["Status"].Value.ToString();
+                    f.Status.Text = ShowId.CurrentRow.Cells["BuType"].Value.ToString();
                     f.AddDate.Value = Convert.ToDateTime(ShowId.CurrentRow.Cells["AddDate"].Value);
                     f.Buyer.Text = ShowId.CurrentRow.Cells["Buyer"].Value.ToString();
 
@@ -184,10 +184,10 @@ namespace GALSALOR
             // A status value of 0 means any status: the CASE compares the column to itself, so
             // every row passes. Any other value must equal Status exactly.
             string strWhere = "BuType=2 AND CompanyId=" + Common.GetComId().ToString() + " AND Status=(CASE WHEN " + SoStaut.SelectedValue?.ToString() + "=0 THEN Status ELSE " + SoStaut.SelectedValue?.ToString() + " END) AND gyssoco LIKE '%" + SqlText(SoIvn.Text) + "%'";
-            // The buyer must match exactly, while number, supplier and goods are substring
+            // The buyer must match exactly (全部 takes any), while number, supplier and goods are substring
             // matches. The goods text filters through the line view, so a receipt is kept when any
             // one of its lines matches.
-            strWhere += " AND AddDate between '" + SoStartDate.Text + "' AND '" + SoEndDate.Text + "' AND BuyNo Like '%" + SqlText(SoNo.Text) + "%' AND Buyer='" + SqlText(SoBuyer.Text) + "' AND BuyNo IN(select buyno from V_Bu_BuyLib where socode like '%" + SqlText(SoGoodsInfo.Text) + "%' group by buyno)";
+            strWhere += " AND AddDate between '" + SoStartDate.Text + "' AND '" + SoEndDate.Text + "' AND BuyNo Like '%" + SqlText(SoNo.Text) + "%' " + (SoBuyer.SelectedValue?.ToString() == "0" ? "" : "AND Buyer='" + SqlText(SoBuyer.Text) + "' ") + "AND BuyNo IN(select buyno from V_Bu_BuyLib where socode like '%" + SqlText(SoGoodsInfo.Text) + "%' group by buyno)";
 
             showid(strWhere);
             sum();
@@ -221,7 +221,7 @@ namespace GALSALOR
                     List<DataGridViewRow> rowList = new List<DataGridViewRow>();
                     foreach (DataGridViewRow dataRow in ShowId.Rows)
                     {
-                        if (dataRow.Cells["ck"].EditedFormattedValue.ToString() == "True")
+                        if (dataRow.Cells["ck"].EditedFormattedValue.ToString() == "True" && dataRow.Cells["Status"].EditedFormattedValue.ToString() == "草稿")
                         {
                             rowList.Add(dataRow);
                             // Cells[1] and Cells[2] are Sid and BuyNo only because the designer

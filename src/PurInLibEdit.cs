@@ -37,26 +37,28 @@ namespace GALSALOR
         //加载操作
         private void PurInLibEdit_Load(object sender, EventArgs e)
         {
+            string jsfs = FinalType.Text, cgy = Buyer.Text;
+            //结算方式
+            DataTable dt = Common.ShowType(" Where Tyty=17");
+            FinalType.DisplayMember = "Tyname";
+            FinalType.ValueMember = "other1";
+            FinalType.DataSource = dt;
+
+            DataTable dtb = Common.ShowSta(" AuditState = 1 And CompanyId = " + Common.GetComId() + "", 1);
+            Buyer.DisplayMember = "StaffName";
+            Buyer.ValueMember = "StaffId";
+            Buyer.DataSource = dtb;
             if (BuyNo != null)
             {
                 BuNo.Text = BuyNo;
+                FinalType.Text = jsfs;
+                Buyer.Text = cgy;
 
                 Dtl.Rows.Add();
                 Dtl.CurrentCell = Dtl.Rows[Dtl.CurrentCell.RowIndex + 1].Cells["GoodsNo"];
             }
             else
             {
-                //结算方式
-                DataTable dt = Common.ShowType(" Where Tyty=17");
-                FinalType.DisplayMember = "Tyname";
-                FinalType.ValueMember = "other1";
-                FinalType.DataSource = dt;
-                
-                DataTable dtb = Common.ShowSta(" AuditState = 1 And CompanyId = " + Common.GetComId() + "", 1);
-                Buyer.DisplayMember = "StaffName";
-                Buyer.ValueMember = "StaffId";
-                Buyer.DataSource = dtb;
-
                 BuNo.Text = DateTime.Now.ToString("yyyyMMdd") + Common.SeqNo("Seq_Bu_BuyLibId");
             }
         }
@@ -399,7 +401,8 @@ namespace GALSALOR
                     }
                     else
                     {
-                        Dtl.CurrentRow.Cells["StartDate"].Value = Common.IsToDate(Dtl.CurrentRow.Cells["StartDate"].Value.ToString());
+                        if (Common.IsToDate(Dtl.CurrentRow.Cells["StartDate"].Value.ToString()) != "1")
+                            Dtl.CurrentRow.Cells["StartDate"].Value = Common.IsToDate(Dtl.CurrentRow.Cells["StartDate"].Value.ToString());
                         Dtl.CurrentRow.Cells["EndDate"].Value = Common.ShowEndDate(Convert.ToInt32(Dtl.CurrentRow.Cells["GoodsId"].Value), Dtl.CurrentRow.Cells["StartDate"].Value.ToString()); ;
                         SendKeys.Send("{tab}");
                         return true;
@@ -455,7 +458,7 @@ namespace GALSALOR
             }
             else if (dr == DialogResult.Cancel)
             {
-                this.Close();
+                e.Cancel = true;
             }
         }
 
