@@ -459,7 +459,7 @@ namespace GALSALOR
         {
             DateTime now = DateTime.Now;
             // Starts from the first day of the current month and ends today.
-            SoStartDate.Text = (new DateTime(now.Year, now.Month, 1)).ToString();
+            SoStartDate.Text = (new DateTime(now.Year, now.Month, 1)).ToString("yyyy-MM-dd");
             SoEndDate.Text = System.DateTime.Now.ToString("yyyy-MM-dd");
             Browse();
             SoGoodsInfo.Focus();
@@ -474,8 +474,8 @@ namespace GALSALOR
             // Adding a month and going back one day gives the month's last day whatever its
             // length.
             var lastday = firstday.AddMonths(1).AddDays(-1);
-            SoStartDate.Text = firstday.ToString();
-            SoEndDate.Text = lastday.ToString();
+            SoStartDate.Text = firstday.ToString("yyyy-MM-dd");
+            SoEndDate.Text = lastday.ToString("yyyy-MM-dd");
             Browse();
             SoGoodsInfo.Focus();
         }
