@@ -235,7 +235,7 @@ namespace GALSALOR
                     }
                     foreach (DataGridViewRow dataRow in rowList)
                     {
-                        ShowId.Rows.Remove(dataRow);
+                        ((DataRowView)dataRow.DataBoundItem).Delete();
                     }
                     Common.InsertLog("入库单据删除", this.Text, "");
                 }
