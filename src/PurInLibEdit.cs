@@ -78,10 +78,10 @@ namespace GALSALOR
             this.Dtl.CurrentRow.Cells["GoodsTax"].Value = dt.Rows[0]["GoodsTax"].ToString();
             this.Dtl.CurrentRow.Cells["Approve"].Value = dt.Rows[0]["Approve"].ToString();
             this.Dtl.CurrentRow.Cells["Location"].Value = dt.Rows[0]["Location"].ToString();
-            this.Dtl.CurrentRow.Cells["CostMoney"].Value = (Convert.ToDecimal(this.Dtl.CurrentRow.Cells["BuyQyt"].Value) * Convert.ToDecimal(this.Dtl.CurrentRow.Cells["CostPrice"].Value));
-            this.Dtl.CurrentRow.Cells["SaleMoney"].Value = (Convert.ToDecimal(this.Dtl.CurrentRow.Cells["BuyQyt"].Value) * Convert.ToDecimal(this.Dtl.CurrentRow.Cells["SalePrice"].Value));
             this.Dtl.CurrentRow.Cells["CostPrice"].Value = dt.Rows[0]["Price"].ToString();
             this.Dtl.CurrentRow.Cells["SalePrice"].Value = dt.Rows[0]["SalePrice"].ToString();
+            this.Dtl.CurrentRow.Cells["CostMoney"].Value = (Convert.ToDecimal(this.Dtl.CurrentRow.Cells["BuyQyt"].Value) * Convert.ToDecimal(this.Dtl.CurrentRow.Cells["CostPrice"].Value));
+            this.Dtl.CurrentRow.Cells["SaleMoney"].Value = (Convert.ToDecimal(this.Dtl.CurrentRow.Cells["BuyQyt"].Value) * Convert.ToDecimal(this.Dtl.CurrentRow.Cells["SalePrice"].Value));
             this.Dtl.CurrentRow.Cells["Typename"].Value = dt.Rows[0]["Typename"].ToString();
             this.Dtl.CurrentRow.Cells["GoodsId"].Value = dt.Rows[0]["Sid"].ToString();
             this.Dtl.CurrentCell = Dtl.CurrentRow.Cells["BuyQyt"];
@@ -329,10 +329,10 @@ namespace GALSALOR
                             this.Dtl.CurrentRow.Cells["GoodsTax"].Value = sg.jxsl;
                             this.Dtl.CurrentRow.Cells["Approve"].Value = sg.pzwh;
                             this.Dtl.CurrentRow.Cells["Location"].Value = sg.spcd;
-                            this.Dtl.CurrentRow.Cells["CostMoney"].Value = (Convert.ToDecimal(this.Dtl.CurrentRow.Cells["BuyQyt"].Value) * Convert.ToDecimal(this.Dtl.CurrentRow.Cells["CostPrice"].Value));
-                            this.Dtl.CurrentRow.Cells["SaleMoney"].Value = (Convert.ToDecimal(this.Dtl.CurrentRow.Cells["BuyQyt"].Value) * Convert.ToDecimal(this.Dtl.CurrentRow.Cells["SalePrice"].Value));
                             this.Dtl.CurrentRow.Cells["CostPrice"].Value = sg.jhj;
                             this.Dtl.CurrentRow.Cells["SalePrice"].Value = sg.lsj;
+                            this.Dtl.CurrentRow.Cells["CostMoney"].Value = (Convert.ToDecimal(this.Dtl.CurrentRow.Cells["BuyQyt"].Value) * Convert.ToDecimal(this.Dtl.CurrentRow.Cells["CostPrice"].Value));
+                            this.Dtl.CurrentRow.Cells["SaleMoney"].Value = (Convert.ToDecimal(this.Dtl.CurrentRow.Cells["BuyQyt"].Value) * Convert.ToDecimal(this.Dtl.CurrentRow.Cells["SalePrice"].Value));
                             this.Dtl.CurrentRow.Cells["Typename"].Value = sg.splb;
                             this.Dtl.CurrentRow.Cells["GoodsId"].Value = sg.spid;
                             if (sg.spbm == null)

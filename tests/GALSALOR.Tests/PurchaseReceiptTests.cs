@@ -123,7 +123,7 @@ namespace GALSALOR.Tests
         }
 
         [Fact]
-        public void EditDraft_ChangedQuantitySavesOverTheReceiptKeepingSettlement()
+        public void EditDraft_ChangedQuantityAndGoodsSaveOverTheReceiptWithTheirAmounts()
         {
             PurInLib list = List();
             string no = Add(list, "G001", "1001 10 11.3 E1", "1003 1 9.04 E2");
@@ -135,9 +135,11 @@ namespace GALSALOR.Tests
             Assert.Equal(new[] { no, "现金", "张丽", "G001" }, new[] { f.BuNo.Text, f.FinalType.Text, f.Buyer.Text, f.InvNo.Text });
             f.Dtl.CurrentCell = f.Dtl.Rows[0].Cells["BuyQyt"];
             Cell(f, "BuyQyt", "20");
+            f.Dtl.CurrentCell = f.Dtl.Rows[1].Cells["GoodsNo"];
+            Cell(f, "GoodsNo", "2001");
             Ui.Answer(DialogResult.Yes, () => Ui.Call(f, "Save_Click", null, null));
-            Assert.Equal("2|1|1|1|张丽|235.04|208|313.5", Head(no));
-            Assert.Equal("20,1", string.Join(",", Ui.Rows("select BuyQyt::float8 from Bu_BuyLib where BuyNo='" + no + "' order by GoodsNo").Rows.Cast<DataRow>().Select(r => r[0])));
+            Assert.Equal("2|1|1|1|张丽|236|210|380", Head(no));
+            Assert.Equal("1001 20 226,2001 1 10", string.Join(",", Ui.Rows("select GoodsNo||' '||BuyQyt::float8||' '||CostMoney::float8 from Bu_BuyLib where BuyNo='" + no + "' order by GoodsNo").Rows.Cast<DataRow>().Select(r => r[0])));
         }
 
         [Fact]
