@@ -196,6 +196,11 @@ insert into Sys_Dictionary (DiName, DiText) values
 
 
 -- ===== issue 10: stock counts and slips: CheckEdit, PandianEdit, OvflAdd, OvflSub (navigation ids 100..109, button ids 100..109 if new ones are needed) =====
+insert into Sys_Navigation (id, navtitle, navname, sort) values
+    (100, '批次盘点', 'CheckEdit', 100),
+    (101, '商品盘点', 'PandianEdit', 101),
+    (102, '报溢单', 'OvflAdd', 102),
+    (103, '报损单', 'OvflSub', 103);
 
 
 -- ===== issue 11: goods archive: Exa_Goods (navigation ids 110..119, button ids 110..119 if new ones are needed) =====

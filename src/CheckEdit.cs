@@ -79,12 +79,10 @@ namespace GALSALOR
             Dtl.CurrentRow.Cells["LotCode"].Value = dt.Rows[0]["LotCode"].ToString();
             Dtl.CurrentRow.Cells["StartDate"].Value = dt.Rows[0]["StarDate"].ToString();
             Dtl.CurrentRow.Cells["EndDate"].Value = dt.Rows[0]["EndDate"].ToString();
-            // These products use the prices still in the row before the new batch's prices are
-            // written just below. Editing RealQty recomputes both amounts with the current prices.
-            Dtl.CurrentRow.Cells["CostMoney"].Value = Convert.ToDecimal(Dtl.CurrentRow.Cells["RealQty"].Value) * Convert.ToDecimal(Dtl.CurrentRow.Cells["CostPrice"].Value);
-            Dtl.CurrentRow.Cells["SaleMoney"].Value = Convert.ToDecimal(Dtl.CurrentRow.Cells["RealQty"].Value) * Convert.ToDecimal(Dtl.CurrentRow.Cells["SalePrice"].Value); ;
             Dtl.CurrentRow.Cells["CostPrice"].Value = dt.Rows[0]["CostPrice"].ToString();
             Dtl.CurrentRow.Cells["SalePrice"].Value = dt.Rows[0]["SalePrice"].ToString();
+            Dtl.CurrentRow.Cells["CostMoney"].Value = Convert.ToDecimal(Dtl.CurrentRow.Cells["RealQty"].Value) * Convert.ToDecimal(Dtl.CurrentRow.Cells["CostPrice"].Value);
+            Dtl.CurrentRow.Cells["SaleMoney"].Value = Convert.ToDecimal(Dtl.CurrentRow.Cells["RealQty"].Value) * Convert.ToDecimal(Dtl.CurrentRow.Cells["SalePrice"].Value); ;
             Dtl.CurrentRow.Cells["GoodsId"].Value = dt.Rows[0]["GoodsId"].ToString();
             Dtl.CurrentRow.Cells["BtNo"].Value = dt.Rows[0]["BtNo"].ToString();
             Dtl.CurrentCell = Dtl.CurrentRow.Cells["RealQty"];
@@ -230,6 +228,7 @@ namespace GALSALOR
                     // to the microsecond.
                     AdjNo.Text = "BU" + DateTime.Now.ToString("yyyyMMddHHmmssffffff");
                     Dtl.Rows.Clear();
+                    Dtl.Rows.Add();
                 }
                 else if (pdzb == DialogResult.Cancel)
                 {
@@ -333,13 +332,11 @@ namespace GALSALOR
                     Dtl.CurrentRow.Cells["LotCode"].Value = ShowGoodsLibDtls.spph;
                     Dtl.CurrentRow.Cells["StartDate"].Value = ShowGoodsLibDtls.scrq;
                     Dtl.CurrentRow.Cells["EndDate"].Value = ShowGoodsLibDtls.yxq;
-                    // As in Insert, the amounts are computed before CostPrice and SalePrice are
-                    // replaced by the chosen batch's prices.
+                    Dtl.CurrentRow.Cells["CostPrice"].Value = ShowGoodsLibDtls.jhj;
+                    Dtl.CurrentRow.Cells["SalePrice"].Value = ShowGoodsLibDtls.lsj;
                     Dtl.CurrentRow.Cells["CostMoney"].Value = Convert.ToDecimal(Dtl.CurrentRow.Cells["RealQty"].Value) * Convert.ToDecimal(Dtl.CurrentRow.Cells["CostPrice"].Value);
                     Dtl.CurrentRow.Cells["SaleMoney"].Value = Convert.ToDecimal(Dtl.CurrentRow.Cells["RealQty"].Value) * Convert.ToDecimal(Dtl.CurrentRow.Cells["SalePrice"].Value);
 
-                    Dtl.CurrentRow.Cells["CostPrice"].Value = ShowGoodsLibDtls.jhj;
-                    Dtl.CurrentRow.Cells["SalePrice"].Value = ShowGoodsLibDtls.lsj;
                     Dtl.CurrentRow.Cells["GoodsId"].Value = ShowGoodsLibDtls.spid;
                     Dtl.CurrentRow.Cells["BtNo"].Value = ShowGoodsLibDtls.pch;
 
@@ -359,11 +356,11 @@ namespace GALSALOR
                 Dtl.EndEdit();
                 // Negative counts are rejected. A count must also pass Common.NumVol before the
                 // amounts are filled in.
-                if (Convert.ToDecimal(Dtl.CurrentRow.Cells["RealQty"].Value) < 0 || Dtl.CurrentRow.Cells["RealQty"].Value == null || Dtl.CurrentRow.Cells["RealQty"].Value.ToString() == "")
+                if (Dtl.CurrentRow.Cells["RealQty"].Value == null || Dtl.CurrentRow.Cells["RealQty"].Value.ToString() == "")
                 {
                     MessageBox.Show("请输入正确的数值！");
                 }
-                else if (!Common.NumVol(Dtl.CurrentRow.Cells["RealQty"].Value.ToString()))
+                else if (!Common.NumVol(Dtl.CurrentRow.Cells["RealQty"].Value.ToString()) || Convert.ToDecimal(Dtl.CurrentRow.Cells["RealQty"].Value) < 0)
                 {
                     MessageBox.Show("请输入正确的数值！");
                 }
@@ -394,7 +391,7 @@ namespace GALSALOR
             }
             else if (TJZB == DialogResult.Cancel)
             {
-                this.Close();
+                e.Cancel = true;
             }
         }
     }

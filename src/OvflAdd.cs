@@ -80,13 +80,12 @@ namespace GALSALOR
             this.Dtl.CurrentRow.Cells["GoodsTax"].Value = dtgoods.Rows[0]["GoodsTax"].ToString();
             this.Dtl.CurrentRow.Cells["Approve"].Value = dtgoods.Rows[0]["Approve"].ToString();
             this.Dtl.CurrentRow.Cells["Location"].Value = dtgoods.Rows[0]["Location"].ToString();
-            // These amounts use the quantity and prices already in the row. The looked-up prices
-            // are written just below, and the amounts are worked out again when BuQty or CostPrice
-            // is next edited. An empty cell converts to 0.
-            this.Dtl.CurrentRow.Cells["CostMoney"].Value = Convert.ToDecimal(this.Dtl.CurrentRow.Cells["BuQty"].Value) * Convert.ToDecimal(this.Dtl.CurrentRow.Cells["CostPrice"].Value);
-            this.Dtl.CurrentRow.Cells["SaleMoney"].Value = Convert.ToDecimal(this.Dtl.CurrentRow.Cells["BuQty"].Value) * Convert.ToDecimal(this.Dtl.CurrentRow.Cells["SalePrice"].Value);
             this.Dtl.CurrentRow.Cells["CostPrice"].Value = dtgoods.Rows[0]["CostPrice"].ToString();
             this.Dtl.CurrentRow.Cells["SalePrice"].Value = dtgoods.Rows[0]["SalePrice"].ToString();
+            // These amounts use the quantity already in the row and the looked-up prices. An empty
+            // cell converts to 0.
+            this.Dtl.CurrentRow.Cells["CostMoney"].Value = Convert.ToDecimal(this.Dtl.CurrentRow.Cells["BuQty"].Value) * Convert.ToDecimal(this.Dtl.CurrentRow.Cells["CostPrice"].Value);
+            this.Dtl.CurrentRow.Cells["SaleMoney"].Value = Convert.ToDecimal(this.Dtl.CurrentRow.Cells["BuQty"].Value) * Convert.ToDecimal(this.Dtl.CurrentRow.Cells["SalePrice"].Value);
             this.Dtl.CurrentRow.Cells["Typename"].Value = dtgoods.Rows[0]["Typename"].ToString();
             this.Dtl.CurrentRow.Cells["GoodsId"].Value = dtgoods.Rows[0]["Sid"].ToString();
             this.Dtl.CurrentCell = this.Dtl.CurrentRow.Cells["BuQty"];
@@ -182,6 +181,7 @@ namespace GALSALOR
                     // This is a different format from the one built on load.
                     OvfNo.Text = "BU" + DateTime.Now.ToString("yyyyMMddHHmmssffffff");
                     this.Dtl.Rows.Clear();
+                    this.Dtl.Rows.Add();
                 }
                 else if (dialogResult == DialogResult.Cancel)
                 { }
@@ -313,10 +313,10 @@ namespace GALSALOR
                     this.Dtl.CurrentRow.Cells["GoodsTax"].Value = fm.jxsl;
                     this.Dtl.CurrentRow.Cells["Approve"].Value = fm.pzwh;
                     this.Dtl.CurrentRow.Cells["Location"].Value = fm.spcd;
-                    this.Dtl.CurrentRow.Cells["CostMoney"].Value = Convert.ToDecimal(this.Dtl.CurrentRow.Cells["BuQty"].Value) * Convert.ToDecimal(this.Dtl.CurrentRow.Cells["CostPrice"].Value);
-                    this.Dtl.CurrentRow.Cells["SaleMoney"].Value = Convert.ToDecimal(this.Dtl.CurrentRow.Cells["BuQty"].Value) * Convert.ToDecimal(this.Dtl.CurrentRow.Cells["SalePrice"].Value);
                     this.Dtl.CurrentRow.Cells["CostPrice"].Value = fm.jhj;
                     this.Dtl.CurrentRow.Cells["SalePrice"].Value = fm.lsj;
+                    this.Dtl.CurrentRow.Cells["CostMoney"].Value = Convert.ToDecimal(this.Dtl.CurrentRow.Cells["BuQty"].Value) * Convert.ToDecimal(this.Dtl.CurrentRow.Cells["CostPrice"].Value);
+                    this.Dtl.CurrentRow.Cells["SaleMoney"].Value = Convert.ToDecimal(this.Dtl.CurrentRow.Cells["BuQty"].Value) * Convert.ToDecimal(this.Dtl.CurrentRow.Cells["SalePrice"].Value);
                     this.Dtl.CurrentRow.Cells["Typename"].Value = fm.splb; ;
                     this.Dtl.CurrentRow.Cells["GoodsId"].Value = fm.spid;
                     // A null spbm means nothing was picked, so the cursor stays in the goods code
@@ -351,7 +351,7 @@ namespace GALSALOR
             }
             else if (this.Dtl.Columns[this.Dtl.CurrentCell.ColumnIndex].Name == "CostPrice")
             {
-                if (!Common.NumVol(this.Dtl.CurrentRow.Cells["BuQty"].Value.ToString()))
+                if (!Common.NumVol(this.Dtl.CurrentRow.Cells["CostPrice"].Value.ToString()))
                 {
                     MessageBox.Show("请输入正确的数值！");
                 }

@@ -73,6 +73,7 @@ namespace GALSALOR
         {
             decimal dtot;
             dtot = 0;
+            decimal stot = 0;
             // This count is taken before blank rows are stripped below.
             if (Dtl.Rows.Count > 0)
             {
@@ -138,9 +139,12 @@ namespace GALSALOR
                     nsdtl.StartDate = Convert.ToDateTime(Dtl.Rows[i].Cells["StartDate"].Value);
                     nsdtl.EndDate = Convert.ToDateTime(Dtl.Rows[i].Cells["EndDate"].Value);
                     nsdtl.BatNo = Dtl.Rows[i].Cells["BatNo"].Value.ToString();
-                    dtot += Convert.ToDecimal(Dtl.Rows[i].Cells["CostMoney"].Value);
+                    dtot += nsdtl.CostMoney;
+                    stot += nsdtl.SaleMoney;
                     nllbll.Add(nsdtl);
                 }
+                nsinfo.CostMoney = dtot;
+                nsinfo.SaleMoney = stot;
                 nlbll.Add(nsinfo);
 
                 DialogResult dr = MessageBox.Show("保存成功！【是】退出，【否】继续下一单，【取消】返回。", "系统提示", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
@@ -154,6 +158,7 @@ namespace GALSALOR
                     // 6 for the fraction of a second.
                     OvfNo.Text = "BU" + DateTime.Now.ToString("yyyyMMddHHmmssffffff");
                     Dtl.Rows.Clear();
+                    Dtl.Rows.Add();
                 }
                 else if (dr == DialogResult.Cancel)
                 {
@@ -266,14 +271,14 @@ namespace GALSALOR
                     Dtl.CurrentRow.Cells["GoodsTax"].Value = checkinqy.jxsl;
                     Dtl.CurrentRow.Cells["Approve"].Value = checkinqy.pzwh;
                     Dtl.CurrentRow.Cells["Location"].Value = checkinqy.spcd;
-                    Dtl.CurrentRow.Cells["CostMoney"].Value = Convert.ToDecimal(Dtl.CurrentRow.Cells["BuQty"].Value) * Convert.ToDecimal(Dtl.CurrentRow.Cells["CostPrice"].Value);
-                    Dtl.CurrentRow.Cells["SaleMoney"].Value = Convert.ToDecimal(Dtl.CurrentRow.Cells["BuQty"].Value) * Convert.ToDecimal(Dtl.CurrentRow.Cells["SalePrice"].Value);
                     Dtl.CurrentRow.Cells["LotCode"].Value = checkinqy.spph;
                     Dtl.CurrentRow.Cells["StartDate"].Value = checkinqy.scrq;
                     Dtl.CurrentRow.Cells["EndDate"].Value = checkinqy.yxq;
                     Dtl.CurrentRow.Cells["BatNo"].Value = checkinqy.pch;
                     Dtl.CurrentRow.Cells["CostPrice"].Value = checkinqy.jhj;
                     Dtl.CurrentRow.Cells["SalePrice"].Value = checkinqy.lsj;
+                    Dtl.CurrentRow.Cells["CostMoney"].Value = Convert.ToDecimal(Dtl.CurrentRow.Cells["BuQty"].Value) * Convert.ToDecimal(Dtl.CurrentRow.Cells["CostPrice"].Value);
+                    Dtl.CurrentRow.Cells["SaleMoney"].Value = Convert.ToDecimal(Dtl.CurrentRow.Cells["BuQty"].Value) * Convert.ToDecimal(Dtl.CurrentRow.Cells["SalePrice"].Value);
                     Dtl.CurrentRow.Cells["Typename"].Value = checkinqy.splb;
                     Dtl.CurrentRow.Cells["GoodsId"].Value = checkinqy.spid;
 

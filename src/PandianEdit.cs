@@ -91,10 +91,10 @@ namespace GALSALOR
             this.PandianDtl.CurrentRow.Cells["Manu"].Value = dt.Rows[0]["Manu"].ToString();
             this.PandianDtl.CurrentRow.Cells["GoodsTax"].Value = dt.Rows[0]["GoodsTax"].ToString();
             this.PandianDtl.CurrentRow.Cells["Qty"].Value = dt.Rows[0]["GoodsNunber"].ToString();
-            this.PandianDtl.CurrentRow.Cells["CostMoney"].Value = Convert.ToDecimal(this.PandianDtl.CurrentRow.Cells["ReQty"].Value) * Convert.ToDecimal(this.PandianDtl.CurrentRow.Cells["CostPrice"].Value);
-            this.PandianDtl.CurrentRow.Cells["SaleMoney"].Value = Convert.ToDecimal(this.PandianDtl.CurrentRow.Cells["ReQty"].Value) * Convert.ToDecimal(this.PandianDtl.CurrentRow.Cells["SalePrice"].Value);
             this.PandianDtl.CurrentRow.Cells["CostPrice"].Value = dt.Rows[0]["CostPrice"].ToString();
             this.PandianDtl.CurrentRow.Cells["SalePrice"].Value = dt.Rows[0]["SalePrice"].ToString();
+            this.PandianDtl.CurrentRow.Cells["CostMoney"].Value = Convert.ToDecimal(this.PandianDtl.CurrentRow.Cells["ReQty"].Value) * Convert.ToDecimal(this.PandianDtl.CurrentRow.Cells["CostPrice"].Value);
+            this.PandianDtl.CurrentRow.Cells["SaleMoney"].Value = Convert.ToDecimal(this.PandianDtl.CurrentRow.Cells["ReQty"].Value) * Convert.ToDecimal(this.PandianDtl.CurrentRow.Cells["SalePrice"].Value);
             this.PandianDtl.CurrentRow.Cells["GoodsId"].Value = dt.Rows[0]["GoodsId"].ToString();
             this.PandianDtl.CurrentCell = this.PandianDtl.CurrentRow.Cells["ReQty"];
 
@@ -103,8 +103,7 @@ namespace GALSALOR
         {
             // Counts partial matches on socode within this company. Callers treat exactly one as a
             // unique product and more than one as a choice for the picker.
-            DataSet ds = Common.GetGoodsLibDtl("" +
-                     " CompanyId=" + Common.GetComId().ToString() + " And socode like '%" + GoodsInfo.Replace("'", "''") + "%'");
+            DataSet ds = Common.GetGoodsLibSum("goodsstate in (1,5)  AND CompanyId=" + Common.GetComId().ToString() + " And socode like '%" + GoodsInfo.Replace("'", "''") + "%'");
             DataTable dt = ds.Tables[0];
             return dt.Rows.Count;
         }
@@ -138,7 +137,7 @@ namespace GALSALOR
 
         private void PandianDtl_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            this.Btn.PerformClick();
+            Btn_Click(sender, e);
         }
         private void ckall_CheckedChanged(object sender, EventArgs e)
         {
@@ -213,7 +212,7 @@ namespace GALSALOR
                             // designer's column order (ck is 0, GoodsNo is 1). Inserting or moving
                             // a column ahead of it changes which cell starts the count step.
                             this.PandianDtl.EndEdit();
-                            if (PandianDtl.CurrentRow.Cells["ReQty"].Value == null)
+                            if (PandianDtl.CurrentRow.Cells["ReQty"].Value == null || !Common.NumVol(PandianDtl.CurrentRow.Cells["ReQty"].Value.ToString()))
                             {
                                 MessageBox.Show("请输入正确的数值！");
                                 return false;
@@ -344,7 +343,7 @@ namespace GALSALOR
                 check.AddName = Common.LoginUser;
                 check.AddDate = Convert.ToDateTime(this.PandianDate.Text);
                 check.BuType = PandianType.SelectedIndex;
-                check.LibCode = LibName.Text;
+                check.LibName = LibName.Text;
                 check.State = PandianStaut.SelectedIndex;
                 check.CompanyId = Common.GetComId();
                 // InsertDtl has to run before the totals are copied into the header, because it is
