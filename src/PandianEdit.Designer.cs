@@ -625,7 +625,7 @@ namespace GALSALOR
             // 
             this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
-            this.imageList1.Images.SetKeyName(0, "search.png");
+            this.imageList1.Images.Add("search.png", global::GALSALOR.Properties.Resources.so);
             // 
             // OpenFile
             // 
