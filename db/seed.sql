@@ -156,6 +156,8 @@ select setval('base_associator_sid_seq', (select max(Sid) from Base_Associator))
 
 
 -- ===== issue 5: purchase orders: PurIn, PurInEdit, ShowIvs, ShowGoods, History (navigation ids 50..59, button ids 50..59 if new ones are needed) =====
+insert into Sys_Navigation (id, navtitle, navname, sort) values (50, '采购订单', 'PurIn', 50);
+insert into Sys_NavButton (NavigationId, ButtonId) values (50, 1), (50, 2), (50, 3), (50, 4), (50, 5), (50, 6);
 
 
 -- ===== issue 6: receiving and acceptance: Delive_V, Accept_V (navigation ids 60..69, button ids 60..69 if new ones are needed) =====

@@ -38,6 +38,7 @@ namespace GALSALOR
                         tsb.Text = Table.Rows[i]["ButtonName"].ToString();
                         tsb.Name = Table.Rows[i]["BtnCode"].ToString();
                         tsb.Image = (System.Drawing.Image)GALSALOR.Properties.Resources.ResourceManager.GetObject(Table.Rows[i]["Icon"].ToString());
+                        tsb.Click += new EventHandler(Button_Click);
                         Btn.Items.Add(tsb);
                     }
                 }

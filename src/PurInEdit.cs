@@ -81,10 +81,10 @@ namespace GALSALOR
             Dtl.CurrentRow.Cells["GoodsTax"].Value = dt.Rows[0]["GoodsTax"].ToString();
             Dtl.CurrentRow.Cells["Approve"].Value = dt.Rows[0]["Approve"].ToString();
             Dtl.CurrentRow.Cells["Location"].Value = dt.Rows[0]["Location"].ToString();
-            Dtl.CurrentRow.Cells["CostMoney"].Value = Convert.ToDecimal(Dtl.CurrentRow.Cells["BuyQyt"].Value) * Convert.ToDecimal(Dtl.CurrentRow.Cells["CostPrice"].Value);
-            Dtl.CurrentRow.Cells["SaleMoney"].Value = Convert.ToDecimal(Dtl.CurrentRow.Cells["BuyQyt"].Value) * Convert.ToDecimal(Dtl.CurrentRow.Cells["SalePrice"].Value);
             Dtl.CurrentRow.Cells["CostPrice"].Value = dt.Rows[0]["CostPrice"].ToString();
             Dtl.CurrentRow.Cells["SalePrice"].Value = dt.Rows[0]["SalePrice"].ToString();
+            Dtl.CurrentRow.Cells["CostMoney"].Value = Convert.ToDecimal(Dtl.CurrentRow.Cells["BuyQyt"].Value) * Convert.ToDecimal(Dtl.CurrentRow.Cells["CostPrice"].Value);
+            Dtl.CurrentRow.Cells["SaleMoney"].Value = Convert.ToDecimal(Dtl.CurrentRow.Cells["BuyQyt"].Value) * Convert.ToDecimal(Dtl.CurrentRow.Cells["SalePrice"].Value);
             Dtl.CurrentRow.Cells["Typename"].Value = dt.Rows[0]["Typename"].ToString();
             Dtl.CurrentRow.Cells["GoodsId"].Value = dt.Rows[0]["Sid"].ToString();
             Dtl.CurrentCell = Dtl.CurrentRow.Cells["BuyQyt"];
@@ -127,8 +127,8 @@ namespace GALSALOR
                     // this index. Without that, the row after each removed one would be skipped.
                     if ((Dtl.Rows[i].Cells["GoodsNo"].Value == null || Dtl.Rows[i].Cells["GoodsNo"].Value.ToString() == "" || string.IsNullOrEmpty(Dtl.Rows[i].Cells["GoodsNo"].Value.ToString())) || (Dtl.Rows[i].Cells["GoodsName"].Value == null || Dtl.Rows[i].Cells["GoodsName"].Value.ToString() == "") || string.IsNullOrEmpty(Dtl.Rows[i].Cells["GoodsName"].Value.ToString()))
                     {
-                        DataGridViewRow dr = Dtl.Rows[i];
-                        Dtl.Rows.Remove(dr);
+                        DataGridViewRow row = Dtl.Rows[i];
+                        Dtl.Rows.Remove(row);
                         i--;
                     }
 
@@ -315,10 +315,10 @@ namespace GALSALOR
                         Dtl.CurrentRow.Cells["GoodsTax"].Value = showsp.jxsl;//进项税率
                         Dtl.CurrentRow.Cells["Approve"].Value = showsp.pzwh;
                         Dtl.CurrentRow.Cells["Location"].Value = showsp.spcd;
-                        Dtl.CurrentRow.Cells["CostMoney"].Value = Convert.ToDecimal(Dtl.CurrentRow.Cells["BuyQyt"].Value) * Convert.ToDecimal(Dtl.CurrentRow.Cells["CostPrice"].Value);
-                        Dtl.CurrentRow.Cells["SaleMoney"].Value = Convert.ToDecimal(Dtl.CurrentRow.Cells["BuyQyt"].Value) * Convert.ToDecimal(Dtl.CurrentRow.Cells["SalePrice"].Value);
                         Dtl.CurrentRow.Cells["CostPrice"].Value = showsp.jhj;
                         Dtl.CurrentRow.Cells["SalePrice"].Value = showsp.lsj;
+                        Dtl.CurrentRow.Cells["CostMoney"].Value = Convert.ToDecimal(Dtl.CurrentRow.Cells["BuyQyt"].Value) * Convert.ToDecimal(Dtl.CurrentRow.Cells["CostPrice"].Value);
+                        Dtl.CurrentRow.Cells["SaleMoney"].Value = Convert.ToDecimal(Dtl.CurrentRow.Cells["BuyQyt"].Value) * Convert.ToDecimal(Dtl.CurrentRow.Cells["SalePrice"].Value);
                         Dtl.CurrentRow.Cells["Typename"].Value = showsp.splb;
                         Dtl.CurrentRow.Cells["GoodsId"].Value = showsp.spid;
                         // If the picker closes without a choice, spbm is null and focus stays on
@@ -362,7 +362,7 @@ namespace GALSALOR
             else if (Dtl.Columns[Dtl.CurrentCell.ColumnIndex].Name == "CostPrice")//计算金额
             {
 
-                if (Common.NumVol(Dtl.CurrentRow.Cells["BuyQyt"].Value.ToString()) == false)
+                if (Common.NumVol(Dtl.CurrentRow.Cells["CostPrice"].Value.ToString()) == false)
                 {
                     MessageBox.Show("请输入正确的数值！");
                 }
