@@ -349,7 +349,7 @@ namespace GALSALOR
                 ShowDtl.Columns["SaleMoney"].DataPropertyName = "SaleMoney";
                 ShowDtl.Columns["Tax"].DataPropertyName = "Tax";
                 ShowDtl.Columns["GoodsId"].DataPropertyName = "GoodsSid";
-                ShowDtl.Columns["Tyname"].DataPropertyName = "Tyname";
+                ShowDtl.Columns["tyname"].DataPropertyName = "Tyname";
                 ShowDtl.Columns["Approve"].DataPropertyName = "Approve";
                 ShowDtl.AutoGenerateColumns = false;//false表示直接使用自己定义好的列
                 ShowDtl.DataSource = Tab;
@@ -422,7 +422,7 @@ namespace GALSALOR
         private void skinLabel7_Click(object sender, EventArgs e)//本月
         {
             var dtNow = DateTime.Now;
-            SoStartDate.Text = new DateTime(dtNow.Year, dtNow.Month, 1).ToString();
+            SoStartDate.Text = new DateTime(dtNow.Year, dtNow.Month, 1).ToString("yyyy-MM-dd");
             SoEndDate.Text = DateTime.Now.ToString("yyyy-MM-dd");
             Browse();
             SoGoodsInfo.Focus();
@@ -433,8 +433,8 @@ namespace GALSALOR
             var dtNow = DateTime.Now.AddMonths(-1);
             var dtFirst = new DateTime(dtNow.Year, dtNow.Month, 1);
             var daysInMonth = dtFirst.AddMonths(1).AddDays(-1);
-            SoStartDate.Text = dtFirst.ToString();
-            SoEndDate.Text = daysInMonth.ToString();
+            SoStartDate.Text = dtFirst.ToString("yyyy-MM-dd");
+            SoEndDate.Text = daysInMonth.ToString("yyyy-MM-dd");
             Browse();
             SoGoodsInfo.Focus();
         }
