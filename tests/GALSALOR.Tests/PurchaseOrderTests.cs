@@ -52,9 +52,46 @@ namespace GALSALOR.Tests
             grid.EndEdit();
         }
 
+        // a picker's row chosen as a user double-clicks it
+        private static void Pick(Form picker, string column, string value)
+        {
+            DataGridView grid = Ui.Get<DataGridView>(picker, "Sdgv");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => value.Equals(r.Cells[column].Value)).Cells[column];
+            Ui.Call(picker, "SelOk_Click", grid, EventArgs.Empty);
+        }
+
         private static DataRow Header(string no)
         {
             return Ui.Rows("select * from Bu_BuyId where BuyNo='" + no + "'").Rows[0];
+        }
+
+        [Fact]
+        public void Add_SupplierAndTwoGoodsPicked_SavedAsDraftWithLinesAndTotal()
+        {
+            PurIn list = List();
+            Click(list, "add");
+            PurInEdit edit = Application.OpenForms.OfType<PurInEdit>().Last();
+            string no = edit.BuNo.Text;
+            edit.InvNo.Text = "鑫源";
+            Ui.Answer(DialogResult.OK, () => Ui.Key(edit, "InvNo_KeyDown", edit.InvNo, Keys.Return), f => Pick(f, "IvNo", "G002"));
+            Assert.Equal("昆明鑫源堂药业有限公司", edit.Ivname.Text);
+            Ui.Answer(DialogResult.OK, () => Type(edit.Dtl, 0, "GoodsNo", "颗粒"), f => Pick(f, "GoodsNo", "1003"));
+            Type(edit.Dtl, 0, "BuyQyt", "3");
+            Type(edit.Dtl, 0, "CostPrice", "4.5");
+            Type(edit.Dtl, 1, "GoodsNo", "1002");
+            Type(edit.Dtl, 1, "BuyQyt", "10");
+            Type(edit.Dtl, 1, "CostPrice", "1.2");
+            Ui.Answer(DialogResult.Yes, () => Ui.Call(edit, "Save_Click", null, null));
+            Assert.True(edit.IsDisposed);
+            DataRow h = Header(no);
+            Assert.Equal(1, Convert.ToInt32(h["Status"]));
+            Assert.Equal(2, Convert.ToInt32(h["InvId"]));
+            Assert.Equal(25.5m, Convert.ToDecimal(h["PayMoney"]));
+            DataTable lines = Ui.Rows("select * from Bu_Buy where BuyNo='" + no + "' order by GoodsNo");
+            Assert.Equal(new[] { "1002", "1003" }, lines.Rows.Cast<DataRow>().Select(r => r["GoodsNo"].ToString()));
+            Assert.Equal(new[] { 12m, 13.5m }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["CostMoney"])));
+            Assert.Equal(new[] { no }, Browse(list, no, "草稿"));
+            Assert.Contains("订单金额合计：25.5", Ui.Get<ToolStripStatusLabel>(list, "sumId").Text);
         }
 
         [Fact]
@@ -137,6 +174,42 @@ namespace GALSALOR.Tests
             Ui.Answer(DialogResult.OK, () => Click(list, "des"));
             Assert.Equal(3, Convert.ToInt32(Header("T5VO1")["Status"]));
             Assert.Equal(new[] { "T5VO1" }, Browse(list, "T5VO1", "已作废"));
+        }
+        [Fact]
+        public void Lines_ChangedGoodsTakesItsPrices_BadPriceAndUnknownCodeRefused()
+        {
+            Ui.Operator();
+            PurInEdit edit = new PurInEdit();
+            edit.Show();
+            edit.Dtl.Rows.Add();
+            Type(edit.Dtl, 0, "GoodsNo", "1002");
+            Type(edit.Dtl, 0, "BuyQyt", "3");
+            Type(edit.Dtl, 0, "GoodsNo", "1003");
+            Assert.Equal(24m, Convert.ToDecimal(edit.Dtl.Rows[0].Cells["CostMoney"].Value));
+            var seen = Ui.Answer(DialogResult.OK, () => Type(edit.Dtl, 0, "CostPrice", "x"));
+            Assert.Contains(seen, s => s.Contains("请输入正确的数值！"));
+            seen = Ui.Answer(DialogResult.OK, () => Type(edit.Dtl, 0, "GoodsNo", "无此商品"));
+            Assert.Contains(seen, s => s.Contains("未查询到此商品！"));
+            Assert.Equal("1003", edit.Dtl.Rows[0].Cells["GoodsNo"].Value);
+            edit.Dispose();
+        }
+        [Fact]
+        public void History_ShowsEarlierPurchasesOfTheLinesGoods_NoGoodsRefused()
+        {
+            Order("T5HI1", 2, 1, "1001", 7, "2024-05-06");
+            Ui.Operator();
+            PurInEdit edit = new PurInEdit();
+            edit.Show();
+            edit.Dtl.Rows.Add();
+            Type(edit.Dtl, 0, "GoodsNo", "1001");
+            bool found = false;
+            Ui.Answer(DialogResult.OK, () => Ui.Call(edit, "toolStripButton1_Click", null, null),
+                f => found = Ui.Get<DataGridView>(f, "Sdgv").Rows.Cast<DataGridViewRow>().Any(r => "T5HI1".Equals(r.Cells["BuyNo"].Value)));
+            Assert.True(found);
+            edit.Dtl.CurrentCell = edit.Dtl.Rows[edit.Dtl.Rows.Add()].Cells["GoodsNo"];
+            var seen = Ui.Answer(DialogResult.OK, () => Ui.Call(edit, "toolStripButton1_Click", null, null));
+            Assert.Contains(seen, s => s.Contains("请选定商品后查询"));
+            edit.Dispose();
         }
     }
 }
