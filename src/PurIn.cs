@@ -212,7 +212,7 @@ namespace GALSALOR
                     }
                     foreach (DataGridViewRow row in rowsToDelete)
                     {
-                        ShowId.Rows.Remove(row);
+                        ((DataRowView)row.DataBoundItem).Delete();
                     }
                     Common.InsertLog("订单删除", this.Text, "");
                 }

@@ -138,17 +138,19 @@ namespace GALSALOR.Tests
         }
 
         [Fact]
-        public void Delete_TickedDraftRemovesOrderAndLines()
+        public void Delete_TickedDraftRemovesOrderAndLines_OtherOrderStaysShown()
         {
             Order("T5DE1", 1, 1, "1001", 1, "2024-04-02");
+            Order("T5DE2", 1, 1, "1001", 1, "2024-04-02");
             PurIn list = List();
-            Browse(list, "T5DE1");
+            Browse(list, "T5DE");
             DataGridView ids = Ui.Get<DataGridView>(list, "ShowId");
             ids.Rows[0].Cells["ck"].Value = true;
             Ui.Answer(DialogResult.OK, () => Click(list, "del"));
-            Assert.Equal(0, ids.Rows.Count);
-            Assert.Equal(0, Ui.Rows("select * from Bu_BuyId where BuyNo='T5DE1'").Rows.Count);
-            Assert.Equal(0, Ui.Rows("select * from Bu_Buy where BuyNo='T5DE1'").Rows.Count);
+            Assert.Equal(new[] { "T5DE1" }, ids.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["BuyNo"].Value));
+            Assert.Equal(0, Ui.Rows("select * from Bu_BuyId where BuyNo='T5DE2'").Rows.Count);
+            Assert.Equal(0, Ui.Rows("select * from Bu_Buy where BuyNo='T5DE2'").Rows.Count);
+            Assert.Equal(1, Ui.Rows("select * from Bu_Buy where BuyNo='T5DE1'").Rows.Count);
         }
 
         [Fact]
