@@ -214,6 +214,11 @@ insert into Sys_NavButton (NavigationId, ButtonId) values (70, 1), (70, 2), (70,
 
 
 -- ===== issue 8: purchase returns: PurBack_V, PurBackEdit (navigation ids 80..89, button ids 80..89 if new ones are needed) =====
+insert into Sys_Navigation (id, navtitle, navname, sort) values (80, '采购退货', 'PurBack_V', 80);
+insert into Sys_NavButton (NavigationId, ButtonId) values
+    (80, 1), (80, 2), (80, 3), (80, 4), (80, 5), (80, 6), (80, 7), (80, 8);
+-- the return report (PurBack_V print: Common.PrintFiles("PurBack"))
+insert into Sys_Files (WinName, FilesPath, CompanyId) values ('PurBack', 'Report\采购退货单1.frx', 1);
 
 
 -- ===== issue 9: stock summary and opening stock: LibSum_V, StockInitial_V (navigation ids 90..99, button ids 90..99 if new ones are needed) =====

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Model;
-using BLL;
 using FastReport;
 
 namespace GALSALOR

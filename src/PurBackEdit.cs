@@ -16,8 +16,8 @@ namespace GALSALOR
     public class PurBackEdit : Form
     {
         /// <summary>
-        /// When set before the form loads, the form shows this number and skips filling the
-        /// settlement and buyer lists.
+        /// When set before the form loads, the form shows this number and keeps the settlement
+        /// and buyer texts the opener set.
         /// </summary>
         public string BuyNo;
         public PurBackEdit()
@@ -37,22 +37,25 @@ namespace GALSALOR
         }
         private void PurBackEdit_Load(object sender, EventArgs e)
         {
+            string jsfs = FinalType.Text, cgy = Buyer.Text;
+            //类型
+            DataTable dtType = Common.ShowType(" Where Tyty=17");
+            this.FinalType.DisplayMember = "Tyname";
+            this.FinalType.ValueMember = "other1";
+            this.FinalType.DataSource = dtType;
+            //采购员
+            DataTable dtSta = Common.ShowSta(" AuditState = 1 And CompanyId = " + Common.GetComId(), 1);
+            this.Buyer.DisplayMember = "StaffName";
+            this.Buyer.ValueMember = "StaffId";
+            this.Buyer.DataSource = dtSta;
             if (BuyNo != null)
             {
                 BuNo.Text = BuyNo;
+                FinalType.Text = jsfs;
+                Buyer.Text = cgy;
             }
             else
             {
-                //类型
-                DataTable dtType = Common.ShowType(" Where Tyty=17");
-                this.FinalType.DisplayMember = "Tyname";
-                this.FinalType.ValueMember = "other1";
-                this.FinalType.DataSource = dtType;
-                //采购员
-                DataTable dtSta = Common.ShowSta(" AuditState = 1 And CompanyId = " + Common.GetComId(), 1);
-                this.Buyer.DisplayMember = "StaffName";
-                this.Buyer.ValueMember = "StaffId";
-                this.Buyer.DataSource = dtSta;
                 //生成单号
                 BuNo.Text = DateTime.Now.ToString("yyyyMMdd") + Common.SeqNo("Seq_Bu_BuyLibId").ToString();
             }
@@ -89,23 +92,24 @@ namespace GALSALOR
             Dtl.CurrentRow.Cells["LotCode"].Value = dt.Rows[0]["LotCode"].ToString();
             Dtl.CurrentRow.Cells["StartDate"].Value = dt.Rows[0]["StarDate"].ToString();
             Dtl.CurrentRow.Cells["EndDate"].Value = dt.Rows[0]["EndDate"].ToString();
-            Dtl.CurrentRow.Cells["CostMoney"].Value = Convert.ToDecimal(Dtl.CurrentRow.Cells["BuyQyt"].Value) * Convert.ToDecimal(Dtl.CurrentRow.Cells["CostPrice"].Value);
-            Dtl.CurrentRow.Cells["SaleMoney"].Value = Convert.ToDecimal(Dtl.CurrentRow.Cells["BuyQyt"].Value) * Convert.ToDecimal(Dtl.CurrentRow.Cells["SalePrice"].Value);
             Dtl.CurrentRow.Cells["CostPrice"].Value = dt.Rows[0]["CostPrice"].ToString();
             Dtl.CurrentRow.Cells["SalePrice"].Value = dt.Rows[0]["SalePrice"].ToString();
+            Dtl.CurrentRow.Cells["CostMoney"].Value = Convert.ToDecimal(Dtl.CurrentRow.Cells["BuyQyt"].Value) * Convert.ToDecimal(Dtl.CurrentRow.Cells["CostPrice"].Value);
+            Dtl.CurrentRow.Cells["SaleMoney"].Value = Convert.ToDecimal(Dtl.CurrentRow.Cells["BuyQyt"].Value) * Convert.ToDecimal(Dtl.CurrentRow.Cells["SalePrice"].Value);
             Dtl.CurrentRow.Cells["GoodsId"].Value = dt.Rows[0]["GoodsId"].ToString();
             Dtl.CurrentRow.Cells["BtNo"].Value = dt.Rows[0]["BtNo"].ToString();
             // Moves the cursor to the quantity so the user can correct it next.
             Dtl.CurrentCell = Dtl.CurrentRow.Cells["BuyQyt"];
         }
         /// <summary>
-        /// Counts goods in state 1 or 5 for this company whose search code contains the fragment.
+        /// Counts stock batches (with stock left) of goods in state 1 or 5 for this company whose
+        /// search code contains the fragment.
         /// The caller uses the count to choose between "not found", a direct fill and the picker
         /// dialog.
         /// </summary>
         private int GoodsCount(string GoodsInfo)
         {
-            DataSet ds = Common.GetGoods("goodsstate in (1,5) AND CompanyId=" + Common.GetComId() + " And socode like '%" + GoodsInfo.Replace("'", "''") + "%'");
+            DataSet ds = Common.GetGoodsLibDtl("goodsstate in (1,5) AND Qty>0 AND CompanyId=" + Common.GetComId() + " And socode like '%" + GoodsInfo.Replace("'", "''") + "%'");
             DataTable dt = ds.Tables[0];
             return dt.Rows.Count;
         }
@@ -340,10 +344,10 @@ namespace GALSALOR
                     Dtl.CurrentRow.Cells["LotCode"].Value = frm.spph;
                     Dtl.CurrentRow.Cells["StartDate"].Value = frm.scrq;
                     Dtl.CurrentRow.Cells["EndDate"].Value = frm.yxq;
-                    Dtl.CurrentRow.Cells["CostMoney"].Value = Convert.ToDecimal(Dtl.CurrentRow.Cells["BuyQyt"].Value) * Convert.ToDecimal(Dtl.CurrentRow.Cells["CostPrice"].Value);
-                    Dtl.CurrentRow.Cells["SaleMoney"].Value = Convert.ToDecimal(Dtl.CurrentRow.Cells["BuyQyt"].Value) * Convert.ToDecimal(Dtl.CurrentRow.Cells["SalePrice"].Value);
                     Dtl.CurrentRow.Cells["CostPrice"].Value = frm.jhj;
                     Dtl.CurrentRow.Cells["SalePrice"].Value = frm.lsj;
+                    Dtl.CurrentRow.Cells["CostMoney"].Value = Convert.ToDecimal(Dtl.CurrentRow.Cells["BuyQyt"].Value) * Convert.ToDecimal(Dtl.CurrentRow.Cells["CostPrice"].Value);
+                    Dtl.CurrentRow.Cells["SaleMoney"].Value = Convert.ToDecimal(Dtl.CurrentRow.Cells["BuyQyt"].Value) * Convert.ToDecimal(Dtl.CurrentRow.Cells["SalePrice"].Value);
                     Dtl.CurrentRow.Cells["Typename"].Value = frm.splb;
          
                     Dtl.CurrentRow.Cells["GoodsId"].Value = frm.spid;

@@ -386,6 +386,7 @@ namespace GALSALOR
             // 
             // SoEndDate
             // 
+            this.SoEndDate.CustomFormat = "yyyy-MM-dd";
             this.SoEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.SoEndDate.Location = new System.Drawing.Point(560, 42);
             this.SoEndDate.Name = "SoEndDate";
@@ -395,6 +396,7 @@ namespace GALSALOR
             // 
             // SoStartDate
             // 
+            this.SoStartDate.CustomFormat = "yyyy-MM-dd";
             this.SoStartDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.SoStartDate.Location = new System.Drawing.Point(374, 42);
             this.SoStartDate.Name = "SoStartDate";

@@ -35,6 +35,7 @@ namespace GALSALOR
                         tsb.Text = dt.Rows[i]["ButtonName"].ToString();
                         tsb.Name = dt.Rows[i]["BtnCode"].ToString();
                         tsb.Image = GALSALOR.Properties.Resources.ResourceManager.GetObject(dt.Rows[i]["Icon"].ToString()) as Image;
+                        tsb.Click += new EventHandler(Button_Click);
                         Btn.Items.Add(tsb);
                     }
                 }
@@ -173,8 +174,8 @@ namespace GALSALOR
                 decimal.Round(decimal.Parse(row.Cells["CostPrice"].Value.ToString()), 2),
                decimal.Round(decimal.Parse(row.Cells["SalePrice"].Value.ToString()), 2),
                decimal.Round(decimal.Parse(row.Cells["BuyQyt"].Value.ToString()), 2),
-               decimal.Round(decimal.Parse(row.Cells["CostMoney"].Value.ToString()), 2),
                decimal.Round(decimal.Parse(row.Cells["SaleMoney"].Value.ToString()), 2),
+               decimal.Round(decimal.Parse(row.Cells["CostMoney"].Value.ToString()), 2),
                 row.Cells["LotCode"].Value.ToString(),
                  row.Cells["EndDate"].Value.ToString(),
                 row.Cells["StartDate"].Value.ToString(),
@@ -282,10 +283,10 @@ namespace GALSALOR
                 List<DataGridViewRow> RowToDeleteList = new List<DataGridViewRow>();
                 foreach (DataGridViewRow row in ShowId.Rows)
                 {
-                    if (row.Cells["ck"].EditedFormattedValue.ToString() == "True")
+                    if (row.Cells["ck"].EditedFormattedValue.ToString() == "True" && row.Cells["Status"].EditedFormattedValue.ToString() == "草稿")
                     {
 
-                        RowToDeleteList.Add(row);//先无论草稿什么状态都先加载到list
+                        RowToDeleteList.Add(row);
                         int Sid = Convert.ToInt32(row.Cells[1].Value);
                         bll.Delete(Sid);
                         bl.DeleteNo(row.Cells[2].Value.ToString());//明细表按单据NO删除明细
@@ -522,7 +523,7 @@ namespace GALSALOR
         }
         private void skinLabel7_Click(object sender, EventArgs e) //取当月时间
         {
-            SoStartDate.Text = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1).ToString();
+            SoStartDate.Text = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1).ToString("yyyy-MM-dd");
             SoEndDate.Text = DateTime.Now.ToString("yyyy-MM-dd");
             Browse();
             SoGoodsInfo.Focus();
@@ -535,8 +536,8 @@ namespace GALSALOR
             firstTime = new DateTime(now.Year, now.Month, 1);
             endTime = firstTime.AddMonths(1).AddDays(-1);
 
-            SoStartDate.Text = firstTime.ToString();
-            SoEndDate.Text = endTime.ToString();
+            SoStartDate.Text = firstTime.ToString("yyyy-MM-dd");
+            SoEndDate.Text = endTime.ToString("yyyy-MM-dd");
             Browse();
             SoGoodsInfo.Focus();
         }
