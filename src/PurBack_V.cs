@@ -295,7 +295,7 @@ namespace GALSALOR
                 }
                 foreach (var item in RowToDeleteList)//依次从列表移除
                 {
-                    ShowId.Rows.Remove(item);
+                    ((DataRowView)item.DataBoundItem).Delete();
                 }
                 Common.InsertLog("入库单据删除", this.Text, "");
               

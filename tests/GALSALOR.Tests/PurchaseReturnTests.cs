@@ -164,7 +164,7 @@ namespace GALSALOR.Tests
         public void DraftsOnly_DeleteRemovesTickedDraftNotAudited_EditAndAuditRefuseNonDraft()
         {
             PurBack_V list = List();
-            string g = Goods(8), a = Add(list, g + " 1"), b = Add(list, g + " 2");
+            string g = Goods(8), b = Add(list, g + " 2"), a = Add(list, g + " 1");
             Browse(list, b);
             Ui.Answer(DialogResult.OK, () => Click(list, "Audit"));
             Assert.Contains("此单不是草稿状态，无法编辑！", Ui.Answer(DialogResult.OK, () => Click(list, "edit")).Single());
