@@ -977,6 +977,35 @@ create index Bu_Sale_SaleNo on Bu_Sale (SaleNo);
 
 
 -- ===== procedures and query rows of issue 9 =====
+-- stock summary as of a date (LibSum_V: EXEC P_LibSum CompanyId, 'text', 'date'): one row per goods of the
+-- company whose socode contains the text, with the stock it held at the end of that day (Σ Bu_LibFlow.Qty
+-- up to the day), its cost (Σ moved qty × batch cost) and retail value; goods with no stock left out
+create function P_LibSum(p_companyid int, p_sotxt varchar, p_date varchar)
+returns table (GoodsId int, GoodsNo varchar, GoodsName varchar, Spec varchar, Unit varchar, Manu varchar,
+               QTY numeric, CostPrice numeric, CostMoney numeric, SalePrice numeric, SaleMoney numeric)
+language plpgsql as $$
+begin
+    return query
+    select g.Sid, g.GoodsNo, g.GoodsName, g.Spec, g.Unit, g.Manu, sum(f.Qty),
+           round(sum(f.Qty * coalesce(f.CostPrice, 0)) / sum(f.Qty), 4),
+           round(sum(f.Qty * coalesce(f.CostPrice, 0)), 4),
+           coalesce(g.SalePrice, 0), round(sum(f.Qty) * coalesce(g.SalePrice, 0), 4)
+    from Bu_LibFlow f
+    join Base_Goods g on g.Sid = f.GoodsId
+    where f.CompanyId = p_companyid and f.FlowDate < p_date::date + 1
+      and coalesce(nullif(g.SoCode, ''), coalesce(g.GoodsNo, '') || coalesce(g.GoodsName, '')) ilike '%' || coalesce(p_sotxt, '') || '%'
+    group by g.Sid, g.GoodsNo, g.GoodsName, g.Spec, g.Unit, g.Manu, g.SalePrice
+    having sum(f.Qty) <> 0
+    order by g.GoodsNo;
+end
+$$;
+
+-- opening-stock list (StockInitial_V appends " and l.CompanyId = … ORDER BY GoodsNo"):
+-- GoodsQty = the opening quantity, QTY = what its batch holds now (the quantity OvLib adjusts)
+insert into Sys_QuerySql (QueryNo, SqlSen) values ('StockInitial_V',
+'select l.GoodsId, g.GoodsNo, g.GoodsName, g.Spec, g.Unit, g.Manu, coalesce(b.Qty, 0) QTY, l.Qty GoodsQty,
+       l.LotCode, l.StartDate StarDate, l.EndDate, l.BtNo, l.CostPrice, l.CostMoney, l.SaleMoney, l.budate
+from Bu_StockInitial l join Base_Goods g on g.Sid = l.GoodsId left join Base_Lot b on b.Sid = l.LotSid where 1=1');
 
 
 -- ===== procedures and query rows of issue 11 =====

@@ -168,6 +168,17 @@ select setval('base_associator_sid_seq', (select max(Sid) from Base_Associator))
 
 
 -- ===== issue 9: stock summary and opening stock: LibSum_V, StockInitial_V (navigation ids 90..99, button ids 90..99 if new ones are needed) =====
+insert into Sys_Navigation (id, navtitle, navname, sort) values
+    (90, '库存汇总', 'LibSum_V', 90),
+    (91, '期初库存', 'StockInitial_V', 91);
+-- LibSum_V: browse, down; StockInitial_V: add, browse, down, OvLib, WinAtt
+insert into Sys_NavButton (NavigationId, ButtonId) values (90, 4), (90, 8), (91, 1), (91, 4), (91, 8), (91, 11), (91, 12);
+-- column captions of LibSum_V (P_LibSum) and StockInitial_V
+insert into Sys_Dictionary (DiName, DiText) values
+    ('goodsid', '商品ID'), ('goodsno', '商品编号'), ('goodsname', '品名'), ('spec', '规格'), ('unit', '单位'),
+    ('manu', '生产厂家'), ('qty', '库存数量'), ('goodsqty', '期初数量'), ('lotcode', '批号'), ('stardate', '生产日期'),
+    ('enddate', '有效期'), ('btno', '批次号'), ('costprice', '成本价'), ('costmoney', '成本金额'),
+    ('saleprice', '零售价'), ('salemoney', '零售金额'), ('budate', '期初日期');
 
 
 -- ===== issue 10: stock counts and slips: CheckEdit, PandianEdit, OvflAdd, OvflSub (navigation ids 100..109, button ids 100..109 if new ones are needed) =====

@@ -471,7 +471,7 @@ namespace GALSALOR
             this.Controls.Add(this.Btn);
             this.FormBorderStyle = FormBorderStyle.None;
             this.Name = "StockInitial_V";
-            this.Text = "LibDtl_V";
+            this.Text = "期初库存";
             this.Load += new EventHandler(this.LibDtl_V_Load);
             this.statusStrip1.ResumeLayout(false);
             this.statusStrip1.PerformLayout();

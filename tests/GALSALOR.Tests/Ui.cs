@@ -77,5 +77,20 @@ namespace GALSALOR.Tests
         {
             return DbHelper.Query(sql).Tables[0];
         }
+
+        /// <summary>
+        /// In a file dialog met by Answer's onModal: types the file name into its name box and presses Save.
+        /// </summary>
+        public static void SaveAs(Form dialog, string file)
+        {
+            foreach (Control c in dialog.Controls)
+            {
+                if (c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown) c.Text = file;
+            }
+            foreach (Control c in dialog.Controls)
+            {
+                if (c is Button && c.Text == "Save") ((Button)c).PerformClick();
+            }
+        }
     }
 }
