@@ -198,12 +198,9 @@ insert into Sys_Navigation (id, navtitle, navname, sort) values
     (91, '期初库存', 'StockInitial_V', 91);
 -- LibSum_V: browse, down; StockInitial_V: add, browse, down, OvLib, WinAtt
 insert into Sys_NavButton (NavigationId, ButtonId) values (90, 4), (90, 8), (91, 1), (91, 4), (91, 8), (91, 11), (91, 12);
--- column captions of LibSum_V (P_LibSum) and StockInitial_V
+-- column captions of LibSum_V (P_LibSum) and StockInitial_V that the pickers' captions above do not give
 insert into Sys_Dictionary (DiName, DiText) values
-    ('goodsid', '商品ID'), ('goodsno', '商品编号'), ('goodsname', '品名'), ('spec', '规格'), ('unit', '单位'),
-    ('manu', '生产厂家'), ('qty', '库存数量'), ('goodsqty', '期初数量'), ('lotcode', '批号'), ('stardate', '生产日期'),
-    ('enddate', '有效期'), ('btno', '批次号'), ('costprice', '成本价'), ('costmoney', '成本金额'),
-    ('saleprice', '零售价'), ('salemoney', '零售金额'), ('budate', '期初日期');
+    ('goodsid', '商品ID'), ('goodsqty', '期初数量'), ('salemoney', '零售金额'), ('budate', '期初日期');
 
 
 -- ===== issue 10: stock counts and slips: CheckEdit, PandianEdit, OvflAdd, OvflSub (navigation ids 100..109, button ids 100..109 if new ones are needed) =====

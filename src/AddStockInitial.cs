@@ -24,11 +24,11 @@ namespace GALSALOR
         #region 查询商品
         private void Dtl_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {//输入商品编号后按编号带出商品信息
-            if (this.Dtl.Columns[e.ColumnIndex].Name != "GoodsNo")
+            DataGridViewRow row = this.Dtl.Rows[e.RowIndex];
+            if (this.Dtl.Columns[e.ColumnIndex].Name != "GoodsNo" || row.Cells["GoodsNo"].Value == null)
             {
                 return;
             }
-            DataGridViewRow row = this.Dtl.Rows[e.RowIndex];
             SqlParameter[] parameters = { new SqlParameter("@GoodsNo", Convert.ToString(row.Cells["GoodsNo"].Value).Trim()), new SqlParameter("@CompanyId", Common.GetComId()) };
             DataTable dt = DbHelper.Query("SELECT Sid, GoodsName, Spec, Unit, Manu, CostPrice, SalePrice FROM Base_Goods WHERE GoodsNo=@GoodsNo AND CompanyId=@CompanyId", parameters).Tables[0];
             if (dt.Rows.Count < 1)

@@ -33,7 +33,7 @@ namespace GALSALOR
             this.Save});
             this.skinToolStrip1.Location = new System.Drawing.Point(0, 0);
             this.skinToolStrip1.Name = "skinToolStrip1";
-            this.skinToolStrip1.Size = new System.Drawing.Size(640, 31);
+            this.skinToolStrip1.Size = new System.Drawing.Size(700, 31);
             this.skinToolStrip1.TabIndex = 1;
             this.Save.Image = global::GALSALOR.Properties.Resources.save1;
             this.Save.Name = "Save";
@@ -52,7 +52,7 @@ namespace GALSALOR
             this.WinAatt.Location = new System.Drawing.Point(0, 31);
             this.WinAatt.Name = "WinAatt";
             this.WinAatt.RowTemplate.Height = 23;
-            this.WinAatt.Size = new System.Drawing.Size(640, 269);
+            this.WinAatt.Size = new System.Drawing.Size(700, 269);
             this.WinAatt.TabIndex = 0;
             this.AttNo.HeaderText = "序号";
             this.AttNo.Name = "AttNo";
@@ -67,7 +67,7 @@ namespace GALSALOR
             this.AttText.Width = 200;
             this.AutoScaleDimensions = new System.Drawing.SizeF(9F, 18F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(640, 300);
+            this.ClientSize = new System.Drawing.Size(700, 300);
             this.Controls.Add(this.WinAatt);
             this.Controls.Add(this.skinToolStrip1);
             this.Name = "Winatt";

@@ -82,7 +82,7 @@ namespace GALSALOR.Tests
             date.Value = new DateTime(2001, 3, 31);
             Click(form, "browse");
             Assert.Equal(1, dtl.Rows.Count);
-            Assert.Equal("库存数量", dtl.Columns["qty"].HeaderText);
+            Assert.Equal("商品ID", dtl.Columns["goodsid"].HeaderText);
             Assert.Equal(10m, dtl.Rows[0].Cells["QTY"].Value);
             Assert.Equal(80m, dtl.Rows[0].Cells["CostMoney"].Value);
             Assert.Contains("库存毛利金额：55", Ui.Get<ToolStripStatusLabel>(form, "SumDtl").Text);
@@ -227,15 +227,15 @@ namespace GALSALOR.Tests
             {
                 DataGridView grid = ((Winatt)f).WinAatt;
                 Assert.Equal("1|Windows|StockInitial_V|期初库存", string.Join("|", grid.Rows[0].Cells[0].Value, grid.Rows[0].Cells[1].Value, grid.Rows[0].Cells[2].Value, grid.Rows[0].Cells[3].Value));
-                grid.Rows[1].Cells[2].Value = "btno";
-                grid.Rows[1].Cells[3].Value = "入库批次";
+                grid.Rows[1].Cells[2].Value = "budate";
+                grid.Rows[1].Cells[3].Value = "建账日期";
                 seen = Press(f, "Save_Click", null, EventArgs.Empty);
             });
             Assert.Contains(seen, s => s.Contains("保存成功！"));
-            Assert.Equal("入库批次", Common.ShowCol("btno"));
+            Assert.Equal("建账日期", Common.ShowCol("budate"));
             Assert.Equal("期初库存", Common.ShowCol("StockInitial_V"));
             DataGridView sdgv = Browse(list, "9108", new DateTime(2006, 2, 1), new DateTime(2006, 2, 1));
-            Assert.Equal("入库批次", sdgv.Columns["btno"].HeaderText);
+            Assert.Equal("建账日期", sdgv.Columns["budate"].HeaderText);
         }
 
         [Fact]
