@@ -34,7 +34,7 @@ namespace GALSALOR.Tests
         [Fact]
         public void AddGoods_ProposesNextNumber_FillsLists_SavesWithSearchCode()
         {
-            string last = Ui.Rows("select GoodsNo from Base_Goods where CompanyId=1 order by Sid desc limit 1").Rows[0][0].ToString();
+            DbHelper.ExecuteSql("insert into Base_Goods (GoodsNo, GoodsName, CompanyId) values ('9300', '测试药', 1)");
             string no = null, addName = null;
             var seen = new List<string>();
             Exa_Goods form = OpenAndSave("Exa_Goods", f =>
@@ -50,7 +50,7 @@ namespace GALSALOR.Tests
                 Type(f, "Pack", "50");
                 Type(f, "SalePrice", "6.5");
             }, seen);
-            Assert.Equal((int.Parse(last) + 1).ToString(), no);
+            Assert.Equal("9301", no);
             Assert.Equal("张丽", addName);
             foreach (string list in new[] { "TypeName:12 AND BuType=525", "SaleType:32", "Unit:11", "Tax:26", "Drug:33", "GoodsState:18" })
             {
@@ -78,8 +78,8 @@ namespace GALSALOR.Tests
         public void EditGoods_PickedWithShowGoods_LoadsFields_SavesChangedPriceKeepsTheRest()
         {
             DbHelper.ExecuteSql("insert into Base_Goods (GoodsNo, GoodsName, Spec, Unit, Manu, GoodsType, SaleType, Gname, Tax, Drug, BandCode, Approve, Location, GoodsState, Dur, Pack, MidPack, SaveIf, Yxq, SoCode, CostPrice, SalePrice, BaPrice, CompanyId, AddName, AddDate, EndDate, ZhengPing, Dazhe, Jifen, zhongyaojishu)"
-                + " values ('9101', '西瓜霜润喉片', '0.6g*24片', '盒', '桂林三金药业', 2, '1', '西瓜霜润喉片', 0.09, '片剂', '6900000001101', '国药准字Z45021595', '广西桂林', 1, 1, 100, 1, '密封', 24, '9101西瓜霜润喉片xgsrhp', 5.2, 9.8, 9, 1, '1001', '2024-02-01 10:00', '2027-06-30', true, false, true, false)");
-            DataRow before = Ui.Rows("select * from Base_Goods where GoodsNo='9101'").Rows[0];
+                + " values ('9201', '西瓜霜润喉片', '0.6g*24片', '盒', '桂林三金药业', 2, '1', '西瓜霜润喉片', 0.09, '片剂', '6900000001101', '国药准字Z45021595', '广西桂林', 1, 1, 100, 1, '密封', 24, '9201西瓜霜润喉片xgsrhp', 5.2, 9.8, 9, 1, '1001', '2024-02-01 10:00', '2027-06-30', true, false, true, false)");
+            DataRow before = Ui.Rows("select * from Base_Goods where GoodsNo='9201'").Rows[0];
             string shown = null;
             var seen = new List<string>();
             OpenAndSave("Exa_Goods ShowGoods", f =>
@@ -92,9 +92,9 @@ namespace GALSALOR.Tests
                 Ui.Call(pick, "SoOk_Click", null, null);
                 Ui.Call(pick, "SelOk_Click", null, null);
             });
-            Assert.Equal("9101|西瓜霜润喉片|0.6g*24片|桂林三金药业|9.8000|张丽", shown);
+            Assert.Equal("9201|西瓜霜润喉片|0.6g*24片|桂林三金药业|9.8000|张丽", shown);
             Assert.Contains(seen, s => s.Contains("保存成功！"));
-            DataRow after = Ui.Rows("select * from Base_Goods where GoodsNo='9101'").Rows[0];
+            DataRow after = Ui.Rows("select * from Base_Goods where GoodsNo='9201'").Rows[0];
             Assert.Equal(12.5m, after["SalePrice"]);
             foreach (DataColumn c in before.Table.Columns)
             {

@@ -33,6 +33,12 @@ namespace GALSALOR.Tests
         }
 
         // searches as a user fills the search bar, then returns the order numbers shown
+        // the goods' current cost: other jobs' average costing moves it
+        private static decimal Cost(string goodsNo)
+        {
+            return Convert.ToDecimal(DbHelper.GetSingle("select CostPrice from Base_Goods where GoodsNo='" + goodsNo + "'"));
+        }
+
         private static string[] Browse(PurIn list, string no, string state = "全部", string ivn = "", string goods = "", string from = "2024-01-01")
         {
             Ui.Get<ComboBox>(list, "SoState").Text = state;
@@ -108,7 +114,7 @@ namespace GALSALOR.Tests
             Ui.Get<DateTimePicker>(list, "SoEndDate").Value = new DateTime(2024, 3, 31);
             Assert.Equal(new[] { "T5BR2" }, Browse(list, "T5BR", from: "2024-03-01"));
             Assert.Equal("确定", Ui.Get<DataGridView>(list, "ShowId").Rows[0].Cells["Status"].Value);
-            Assert.Contains("此单订单金额合计：40.0000", Ui.Get<ToolStripStatusLabel>(list, "SumDtl").Text);
+            Assert.Contains("此单订单金额合计：" + 5 * Cost("1003"), Ui.Get<ToolStripStatusLabel>(list, "SumDtl").Text);
         }
 
         [Fact]
@@ -123,9 +129,9 @@ namespace GALSALOR.Tests
             Assert.Equal("T5ED1", edit.BuNo.Text);
             Assert.Equal("国药控股云南有限公司", edit.Ivname.Text);
             Type(edit.Dtl, 0, "BuyQyt", "5");
-            Assert.Equal(34m, Convert.ToDecimal(edit.Dtl.Rows[0].Cells["CostMoney"].Value));
+            Assert.Equal(5 * Cost("1002"), Convert.ToDecimal(edit.Dtl.Rows[0].Cells["CostMoney"].Value));
             Ui.Answer(DialogResult.Yes, () => Ui.Call(edit, "Save_Click", null, null));
-            Assert.Equal(34m, Convert.ToDecimal(Header("T5ED1")["PayMoney"]));
+            Assert.Equal(5 * Cost("1002"), Convert.ToDecimal(Header("T5ED1")["PayMoney"]));
             DataTable lines = Ui.Rows("select * from Bu_Buy where BuyNo='T5ED1'");
             Assert.Equal(1, lines.Rows.Count);
             Assert.Equal(5m, Convert.ToDecimal(lines.Rows[0]["BuyQyt"]));
@@ -187,7 +193,7 @@ namespace GALSALOR.Tests
             Type(edit.Dtl, 0, "GoodsNo", "1002");
             Type(edit.Dtl, 0, "BuyQyt", "3");
             Type(edit.Dtl, 0, "GoodsNo", "1003");
-            Assert.Equal(24m, Convert.ToDecimal(edit.Dtl.Rows[0].Cells["CostMoney"].Value));
+            Assert.Equal(3 * Cost("1003"), Convert.ToDecimal(edit.Dtl.Rows[0].Cells["CostMoney"].Value));
             var seen = Ui.Answer(DialogResult.OK, () => Type(edit.Dtl, 0, "CostPrice", "x"));
             Assert.Contains(seen, s => s.Contains("请输入正确的数值！"));
             seen = Ui.Answer(DialogResult.OK, () => Type(edit.Dtl, 0, "GoodsNo", "无此商品"));
