@@ -155,7 +155,7 @@ create table Sys_Files (
 );
 
 -- ======================================================================================
--- Business tables, sequences and views (issues 4-12), designed once for all the forms.
+-- Business tables, sequences and views, designed once for all the forms.
 -- Conventions used below:
 --  * No foreign keys: the forms replace documents by deleting header and lines by number
 --    (DeleteNo) and adding them again, in either order.
@@ -346,7 +346,7 @@ create table Base_Associator (
     State int default 1
 );
 
--- ===== staff view (issue 4) =====
+-- ===== staff view =====
 -- ShowSta: StaffId, StaffName, StaffTel, staffAddres, endDate, AuditState, deptId, nameId,
 -- workerId, Agency, CompanyId, filtered on AuditState, socode, CompanyId
 create view V_StaffDept as
@@ -357,7 +357,7 @@ select s.StaffId, s.StaffName, s.StaffSex, s.StaffPhone StaffTel, s.StaffAddres,
 from Base_Staff s
 left join Base_Dept d on d.Id = s.DeptId;
 
--- ===== purchase orders (issue 5); receiving and acceptance fields (issue 6) =====
+-- ===== purchase orders, with their receiving and acceptance fields =====
 create sequence Seq_Bu_BuyId start 1001;
 
 -- order header. PurInEdit writes BuyNo, AddName (login), AddDate, InvId, InvNo, BuyId (deptId),
@@ -501,7 +501,7 @@ from Bu_Buy b
 left join Bu_BuyId h on h.BuyNo = b.BuyNo
 left join Base_Goods g on g.Sid = b.GoodsSid;
 
--- ===== stock batches (issue 6; used by issues 7-10 and the sales forms) =====
+-- ===== stock batches =====
 -- One row per stock batch: a goods in a store of a company, with its lot (LotCode, the maker's
 -- batch code), batch number (BtNo: Seq_Base_Lot for receipts and opening stock, Bu_Buy.Other3 for
 -- GSP orders), production/expiry dates, quantity on hand and unit cost.
@@ -634,7 +634,7 @@ left join (select l.CompanyId, l.StoreId, l.GoodsId, sum(l.Qty) Qty, round(sum(l
        on s.GoodsId = g.Sid and s.CompanyId = g.CompanyId
 left join Base_Store st on st.StoreId = s.StoreId;
 
--- ===== purchase receipts and returns (issues 7, 8) =====
+-- ===== purchase receipts and returns =====
 create sequence Seq_Bu_BuyLibId start 1001;
 
 -- receipt / return header. BuType 2 = purchase receipt (PurInLibEdit), 3 = purchase return (PurBackEdit).
@@ -779,7 +779,7 @@ left join Base_Investor i on i.Sid = h.InvId
 left join Base_Goods g on g.Sid = l.GoodsSid
 where h.BuType = 2 and h.Status = 2;
 
--- ===== opening stock (issue 9) =====
+-- ===== opening stock =====
 -- opening-stock lines entered in AddStockInitial; saving one also puts it into stock as a Base_Lot
 -- batch (BuType 1; LotSid = that batch). StockInitial_V reads it as alias l joined to Base_Goods g:
 -- its Sys_QuerySql row 'StockInitial_V' must end in a WHERE condition, e.g.
@@ -808,7 +808,7 @@ create table Bu_StockInitial (
     Note varchar(200)
 );
 
--- ===== stock counts (issue 10) =====
+-- ===== stock counts =====
 create sequence Seq_Bu_CheckId start 1001;
 
 -- count sheet header: CheckEdit (batch count: State 1) and PandianEdit (goods count: BuType
@@ -857,7 +857,7 @@ create table Bu_Check (
 );
 create index Bu_Check_ChkNo on Bu_Check (ChkNo);
 
--- ===== overflow and loss slips (issue 10) =====
+-- ===== overflow and loss slips =====
 create sequence Seq_Bu_OvflId start 1001;
 
 -- slip header: BuType 7 = 报溢 (OvflAdd), 6 = 报损 (OvflSub); Status as the other documents
@@ -899,7 +899,7 @@ create table Bu_Ovfl (
 );
 create index Bu_Ovfl_OvfNo on Bu_Ovfl (OvfNo);
 
--- ===== members: top-ups, points, physiotherapy sales (issue 12) =====
+-- ===== members: top-ups, points, physiotherapy sales =====
 -- money log: ConvType 3 = top-up / refund (Recharge) and, as the code stands, physiotherapy consumption (PhyTherEdit)
 create table Bu_Recharge (
     Sid serial primary key,
@@ -970,7 +970,7 @@ create table Bu_Sale (
 );
 create index Bu_Sale_SaleNo on Bu_Sale (SaleNo);
 
--- ===== procedures and query rows of issue 6 =====
+-- ===== procedures: receiving and acceptance: GspAvgCost =====
 -- GspAvgCost @BuyNo (Accept_V.InOk, after Status=6 and the Bu_Buy.Other3 stamp): puts the order's accepted
 -- lines (AccepQty > 0) into stock as new batches (BuType 9, BtNo = Bu_Buy.Other3, unit cost = received Price,
 -- else CostPrice; store = the order's LibId, else the company's default store), and first makes each goods'
@@ -1001,8 +1001,7 @@ begin
 end
 $$;
 
-
--- ===== procedures and query rows of issue 7 =====
+-- ===== procedures: purchase receipts and returns: AvgCost =====
 -- AvgCost(BuyNo): posts an audited purchase receipt or return (Bu_BuyLibId / Bu_BuyLib) to stock.
 --  BuType 2 (receipt): the goods' CostPrice becomes the moving average
 --      (stock qty × CostPrice + Σ BuyQyt × line CostPrice) / (stock qty + Σ BuyQyt), stock counted before
@@ -1047,9 +1046,7 @@ begin
 end
 $$;
 
-
-
--- ===== procedures and query rows of issue 9 =====
+-- ===== procedures: stock summary: P_LibSum =====
 -- stock summary as of a date (LibSum_V: EXEC P_LibSum CompanyId, 'text', 'date'): one row per goods of the
 -- company whose socode contains the text, with the stock it held at the end of that day (Σ Bu_LibFlow.Qty
 -- up to the day), its cost (Σ moved qty × batch cost) and retail value; goods with no stock left out
@@ -1075,13 +1072,8 @@ $$;
 
 -- opening-stock list (StockInitial_V appends " and l.CompanyId = … ORDER BY GoodsNo"):
 -- GoodsQty = the opening quantity, QTY = what its batch holds now (the quantity OvLib adjusts)
-insert into Sys_QuerySql (QueryNo, SqlSen) values ('StockInitial_V',
-'select l.GoodsId, g.GoodsNo, g.GoodsName, g.Spec, g.Unit, g.Manu, coalesce(b.Qty, 0) QTY, l.Qty GoodsQty,
-       l.LotCode, l.StartDate StarDate, l.EndDate, l.BtNo, l.CostPrice, l.CostMoney, l.SaleMoney, l.budate
-from Bu_StockInitial l join Base_Goods g on g.Sid = l.GoodsId left join Base_Lot b on b.Sid = l.LotSid where 1=1');
 
-
--- ===== procedures and query rows of issue 11 =====
+-- ===== procedures: goods search codes: UpSocode, dbo.fn_GetPym =====
 -- dbo.fn_GetPym(s): the pinyin initials of s (感冒灵颗粒 → gmlkl). A Chinese character's initial is found
 -- from its GBK code: the first-level GB2312 characters (B0A1..D7F9) are in pinyin order, so the initial is
 -- the one whose first character (啊 a, 芭 b, 擦 c, …) is the last not above it. Other Chinese characters
@@ -1130,8 +1122,4 @@ begin
     return n;
 end
 $$;
-
-
--- ===== procedures and query rows of issue 12 =====
-
 

@@ -177,7 +177,7 @@ insert into Sys_Dictionary (DiName, DiText) values
     ('invname', '供应商名称'), ('buyer', '采购员'), ('stname', '状态'), ('startdate', '生产日期'),
     ('buyqyt', '数量'), ('costmoney', '进价金额'), ('tax', '税率');
 
--- ===== issue 4: first dialogs: ChkStaff, ShowSta, ShowAss, TypeEdit, CtrEvent (navigation ids 40..49, button ids 40..49 if new ones are needed) =====
+-- ===== first dialogs: ChkStaff, ShowSta, ShowAss, TypeEdit, CtrEvent =====
 -- captions of the ShowSta (V_StaffDept) and ShowAss (Common.ShowAllAss) grid columns (Common.ShowCol)
 insert into Sys_Dictionary (DiName, DiText) values
     ('staffid', '员工编号'), ('staffname', '员工姓名'), ('stafftel', '联系电话'), ('staffaddres', '住址'),
@@ -194,13 +194,11 @@ insert into Sys_ButtonTool (Id, ButtonName, BtnCode, Icon, ButType, Sort) values
     (41, '导出', 'down', 'down', 2, 2);
 insert into Sys_NavButton (NavigationId, ButtonId) values (40, 40), (40, 41), (41, 40), (41, 41);
 
-
--- ===== issue 5: purchase orders: PurIn, PurInEdit, ShowIvs, ShowGoods, History (navigation ids 50..59, button ids 50..59 if new ones are needed) =====
+-- ===== purchase orders: PurIn, PurInEdit, ShowIvs, ShowGoods, History =====
 insert into Sys_Navigation (id, navtitle, navname, sort) values (50, '采购订单', 'PurIn', 50);
 insert into Sys_NavButton (NavigationId, ButtonId) values (50, 1), (50, 2), (50, 3), (50, 4), (50, 5), (50, 6);
 
-
--- ===== issue 6: receiving and acceptance: Delive_V, Accept_V (navigation ids 60..69, button ids 60..69 if new ones are needed) =====
+-- ===== receiving and acceptance: Delive_V, Accept_V =====
 insert into Sys_Navigation (id, navtitle, navname, sort) values
     (60, '采购收货', 'Delive_V', 60),
     (61, '采购验收', 'Accept_V', 61);
@@ -209,21 +207,22 @@ insert into Sys_NavButton (NavigationId, ButtonId) values
     (60, 2), (60, 3), (60, 4), (60, 5), (60, 6), (60, 10),
     (61, 2), (61, 3), (61, 4), (61, 5), (61, 6), (61, 7), (61, 9);
 
-
--- ===== issue 7: purchase receipts: PurInLib, PurInLibEdit (navigation ids 70..79, button ids 70..79 if new ones are needed) =====
+-- ===== purchase receipts: PurInLib, PurInLibEdit =====
 insert into Sys_Navigation (id, navtitle, navname, sort) values (70, '采购入库', 'PurInLib', 70);
 insert into Sys_NavButton (NavigationId, ButtonId) values (70, 1), (70, 2), (70, 3), (70, 4), (70, 5), (70, 6);
 
-
--- ===== issue 8: purchase returns: PurBack_V, PurBackEdit (navigation ids 80..89, button ids 80..89 if new ones are needed) =====
+-- ===== purchase returns: PurBack_V, PurBackEdit =====
 insert into Sys_Navigation (id, navtitle, navname, sort) values (80, '采购退货', 'PurBack_V', 80);
 insert into Sys_NavButton (NavigationId, ButtonId) values
     (80, 1), (80, 2), (80, 3), (80, 4), (80, 5), (80, 6), (80, 7), (80, 8);
 -- the return report (PurBack_V print: Common.PrintFiles("PurBack"))
 insert into Sys_Files (WinName, FilesPath, CompanyId) values ('PurBack', 'Report\采购退货单1.frx', 1);
 
-
--- ===== issue 9: stock summary and opening stock: LibSum_V, StockInitial_V (navigation ids 90..99, button ids 90..99 if new ones are needed) =====
+-- ===== stock summary and opening stock: LibSum_V, StockInitial_V =====
+insert into Sys_QuerySql (QueryNo, SqlSen) values ('StockInitial_V',
+'select l.GoodsId, g.GoodsNo, g.GoodsName, g.Spec, g.Unit, g.Manu, coalesce(b.Qty, 0) QTY, l.Qty GoodsQty,
+       l.LotCode, l.StartDate StarDate, l.EndDate, l.BtNo, l.CostPrice, l.CostMoney, l.SaleMoney, l.budate
+from Bu_StockInitial l join Base_Goods g on g.Sid = l.GoodsId left join Base_Lot b on b.Sid = l.LotSid where 1=1');
 insert into Sys_Navigation (id, navtitle, navname, sort) values
     (90, '库存汇总', 'LibSum_V', 90),
     (91, '期初库存', 'StockInitial_V', 91);
@@ -233,23 +232,20 @@ insert into Sys_NavButton (NavigationId, ButtonId) values (90, 4), (90, 8), (91,
 insert into Sys_Dictionary (DiName, DiText) values
     ('goodsid', '商品ID'), ('goodsqty', '期初数量'), ('salemoney', '零售金额'), ('budate', '期初日期');
 
-
--- ===== issue 10: stock counts and slips: CheckEdit, PandianEdit, OvflAdd, OvflSub (navigation ids 100..109, button ids 100..109 if new ones are needed) =====
+-- ===== stock counts and slips: CheckEdit, PandianEdit, OvflAdd, OvflSub =====
 insert into Sys_Navigation (id, navtitle, navname, sort) values
     (100, '批次盘点', 'CheckEdit', 100),
     (101, '商品盘点', 'PandianEdit', 101),
     (102, '报溢单', 'OvflAdd', 102),
     (103, '报损单', 'OvflSub', 103);
 
-
--- ===== issue 11: goods archive: Exa_Goods (navigation ids 110..119, button ids 110..119 if new ones are needed) =====
+-- ===== goods archive: Exa_Goods =====
 -- new goods: Exa_Goods with Spid 0; edit: MainForm.OpenForm picks the goods with ShowGoods first
 insert into Sys_Navigation (id, navtitle, navname, sort) values
     (110, '新增商品', 'Exa_Goods', 110),
     (111, '修改商品', 'Exa_Goods ShowGoods', 111);
 
-
--- ===== issue 12: members and physiotherapy: Recharge, ConvInt, PhyTherEdit (navigation ids 120..129, button ids 120..129 if new ones are needed) =====
+-- ===== members and physiotherapy: Recharge, ConvInt, PhyTherEdit =====
 -- navigation: Recharge and ConvInt first pick a member with ShowAss (MainForm.OpenForm)
 insert into Sys_Navigation (id, navtitle, navname, sort) values
     (120, '会员充值', 'Recharge', 120),
@@ -267,7 +263,6 @@ insert into Sys_Dictionary (DiName, DiText) values
     ('associatorno', '会员卡号'), ('associatorname', '会员姓名'), ('associatorsex', '性别'), ('associatorage', '年龄'),
     ('associatorphone', '会员电话'), ('associatoradd', '地址'), ('weight', '体重'), ('assendmoney', '会员余额'),
     ('freq', '剩余次数'), ('other2', '会员类型'), ('other3', '导诊检测'), ('adddate', '登记时间');
-
 
 -- the operator's role is granted every button of every navigation row
 insert into Sys_RolesAndNavigation (RolesId, NavigationId, ButtonId)
