@@ -174,6 +174,25 @@ create table Sys_Files (
 -- ======================================================================================
 
 -- ===== goods, suppliers, store, members =====
+-- the label of a Base_Type code (Other1) in list Tyty: statuses (20), settlement types (17), order types (37)
+create function TypeName(p_tyty int, p_code text) returns varchar language sql stable as $$
+    select t.Tyname from Base_Type t where t.Tyty = p_tyty and t.Other1 = p_code order by t.Tyid limit 1
+$$;
+
+-- the name of a goods type code (Base_Type Tyty 12, BuType 525), as every goods view shows it
+create function GoodsTypeName(p_type int) returns varchar language sql stable as $$
+    select t.Tyname from Base_Type t where t.Tyty = 12 and t.BuType = 525 and t.Other1 = p_type::text
+    order by t.Tyid limit 1
+$$;
+
+-- the staff name behind a login name (else the user's real name, else the login itself)
+create function LoginStaffName(p_login varchar) returns varchar language sql stable as $$
+    select coalesce((select s.StaffName from Sys_UserInfo u join Base_Staff s on s.StaffId = u.StaffId
+                     where u.LoginName = p_login order by u.Id limit 1),
+                    (select u.realName from Sys_UserInfo u where u.LoginName = p_login order by u.Id limit 1),
+                    p_login)
+$$;
+
 
 -- stores (存货仓库); StoreId = the DeptId that the forms put in LibId
 create table Base_Store (
@@ -312,10 +331,8 @@ select g.Sid, g.Sid GoodsId, g.CompanyId, g.GoodsNo, g.GoodsName, g.Spec, g.Unit
        coalesce(g.CostPrice, 0) CostPrice, coalesce(g.CostPrice, 0) Price,
        coalesce(g.SalePrice, 0) SalePrice, coalesce(g.BaPrice, 0) BaPrice,
        g.GoodsType,
-       (select t.Tyname from Base_Type t where t.Tyty = 12 and t.BuType = 525 and t.Other1 = g.GoodsType::text
-        order by t.Tyid limit 1) Typename,
-       (select t.Tyname from Base_Type t where t.Tyty = 12 and t.BuType = 525 and t.Other1 = g.GoodsType::text
-        order by t.Tyid limit 1) Tyname,
+       GoodsTypeName(g.GoodsType) Typename,
+       GoodsTypeName(g.GoodsType) Tyname,
        g.GoodsState goodsstate,
        coalesce(nullif(g.SoCode, ''), coalesce(g.GoodsNo, '') || coalesce(g.GoodsName, '')) socode
 from Base_Goods g;
@@ -442,19 +459,16 @@ create index Bu_Buy_BuyNo on Bu_Buy (BuyNo);
 --  AcceptMoney = Σ line AccepQty × Price                            (验收金额)
 create view V_Bu_BuyId as
 select b.Sid, b.BuyNo, b.AddDate, b.AddName,
-       coalesce((select s.StaffName from Sys_UserInfo u join Base_Staff s on s.StaffId = u.StaffId
-                 where u.LoginName = b.AddName order by u.Id limit 1),
-                (select u.realName from Sys_UserInfo u where u.LoginName = b.AddName order by u.Id limit 1),
-                b.AddName) StaffName,
+       LoginStaffName(b.AddName) StaffName,
        b.InvId, coalesce(b.InvNo, i.IvNo) InvNo, i.IvName InvName,
        coalesce(nullif(i.SoCode, ''), nullif(coalesce(i.IvNo, '') || coalesce(i.IvName, ''), ''), coalesce(b.InvNo, '')) gyssoco,
        b.BuType,
-       (select t.Tyname from Base_Type t where t.Tyty = 37 and t.Other1 = b.BuType::text order by t.Tyid limit 1) Tyname,
+       TypeName(37, b.BuType::text) Tyname,
        coalesce(b.BuyCode, b.BuyId::text) BuyCode, coalesce(b.BuyName, d.DeptName) BuyName, b.BuyId,
        b.Buyer, b.LibId, st.StoreName LibName, st.StoreName StoreName,
        b.Status,
-       (select t.Tyname from Base_Type t where t.Tyty = 20 and t.Other1 = b.Status::text order by t.Tyid limit 1) stname,
-       coalesce((select t.Tyname from Base_Type t where t.Tyty = 17 and t.Other1 = b.FinalType order by t.Tyid limit 1),
+       TypeName(20, b.Status::text) stname,
+       coalesce(TypeName(17, b.FinalType::text),
                 b.FinalType, '') finalType,
        b.OkFlag1, b.OkDate, b.OkFlag2, b.GoDate, b.BeName, b.AccDate, b.AccName,
        b.Other1, b.Other2, b.Other3,
@@ -485,8 +499,7 @@ select b.Sid, b.BuyNo, h.Status, h.CompanyId,
        coalesce(b.GoodsNo, g.GoodsNo) GoodsNo, coalesce(b.GoodsName, g.GoodsName) GoodsName,
        coalesce(b.GoodsType, g.Spec) GoodsType, coalesce(b.GoodsType, g.Spec) Spec,
        g.Unit, g.Manu, g.Approve, coalesce(b.Location, g.Location) Location,
-       (select t.Tyname from Base_Type t where t.Tyty = 12 and t.BuType = 525 and t.Other1 = g.GoodsType::text
-        order by t.Tyid limit 1) Tyname,
+       GoodsTypeName(g.GoodsType) Tyname,
        coalesce(nullif(g.SoCode, ''), coalesce(b.GoodsNo, '') || coalesce(b.GoodsName, '')) socode,
        coalesce(b.CostPrice, 0) CostPrice, coalesce(b.SalePrice, 0) SalePrice,
        coalesce(b.BuyQyt, 0) BuyQyt, coalesce(b.CostMoney, 0) CostMoney, coalesce(b.SaleMoney, 0) SaleMoney,
@@ -603,10 +616,8 @@ select l.GoodsId Sid, l.Sid LotSid, l.GoodsId, l.CompanyId, l.StoreId, st.StoreN
        round(l.Qty * coalesce(g.SalePrice, l.SalePrice, 0), 4) SaleMoney,
        coalesce(nullif(g.SoCode, ''), coalesce(g.GoodsNo, '') || coalesce(g.GoodsName, '')) socode,
        g.GoodsType,
-       (select t.Tyname from Base_Type t where t.Tyty = 12 and t.BuType = 525 and t.Other1 = g.GoodsType::text
-        order by t.Tyid limit 1) Typename,
-       (select t.Tyname from Base_Type t where t.Tyty = 12 and t.BuType = 525 and t.Other1 = g.GoodsType::text
-        order by t.Tyid limit 1) Tyname,
+       GoodsTypeName(g.GoodsType) Typename,
+       GoodsTypeName(g.GoodsType) Tyname,
        g.GoodsState goodsstate, l.InDate, l.BuyNo, l.BuType, l.InvId
 from Base_Lot l
 join Base_Goods g on g.Sid = l.GoodsId
@@ -623,10 +634,8 @@ select g.CompanyId, s.StoreId, st.StoreName, g.Sid GoodsId, g.Sid,
        coalesce(s.CostMoney, 0) CostMoney, round(coalesce(s.Qty, 0) * coalesce(g.SalePrice, 0), 4) SaleMoney,
        coalesce(nullif(g.SoCode, ''), coalesce(g.GoodsNo, '') || coalesce(g.GoodsName, '')) socode,
        g.GoodsType,
-       (select t.Tyname from Base_Type t where t.Tyty = 12 and t.BuType = 525 and t.Other1 = g.GoodsType::text
-        order by t.Tyid limit 1) Tyname,
-       (select t.Tyname from Base_Type t where t.Tyty = 12 and t.BuType = 525 and t.Other1 = g.GoodsType::text
-        order by t.Tyid limit 1) Typename,
+       GoodsTypeName(g.GoodsType) Tyname,
+       GoodsTypeName(g.GoodsType) Typename,
        g.GoodsState goodsstate
 from Base_Goods g
 left join (select l.CompanyId, l.StoreId, l.GoodsId, sum(l.Qty) Qty, round(sum(l.Qty * coalesce(l.CostPrice, 0)), 4) CostMoney
@@ -699,10 +708,7 @@ create index Bu_BuyLib_BuyNo on Bu_BuyLib (BuyNo);
 -- finalType = the Tyty 17 name of the code, FinalTypeCode = the code; BuTyname = 采购入库 / 采购退货.
 create view V_Bu_BuyLibId as
 select b.Sid, b.BuyNo, b.AddDate, b.AddName,
-       coalesce((select s.StaffName from Sys_UserInfo u join Base_Staff s on s.StaffId = u.StaffId
-                 where u.LoginName = b.AddName order by u.Id limit 1),
-                (select u.realName from Sys_UserInfo u where u.LoginName = b.AddName order by u.Id limit 1),
-                b.AddName) StaffName,
+       LoginStaffName(b.AddName) StaffName,
        b.InvId, coalesce(b.InvNo, i.IvNo) InvNo, i.IvName InvName,
        coalesce(nullif(i.SoCode, ''), nullif(coalesce(i.IvNo, '') || coalesce(i.IvName, ''), ''), coalesce(b.InvNo, '')) gyssoco,
        b.BuType,
@@ -711,9 +717,9 @@ select b.Sid, b.BuyNo, b.AddDate, b.AddName,
        coalesce(b.BuyCode, b.BuyId::text) BuyCode, coalesce(b.BuyName, d.DeptName) BuyName, b.BuyId,
        b.Buyer, b.LibId, st.StoreName LibName, st.StoreName StoreName,
        b.Status,
-       (select t.Tyname from Base_Type t where t.Tyty = 20 and t.Other1 = b.Status::text order by t.Tyid limit 1) stname,
+       TypeName(20, b.Status::text) stname,
        b.FinalType FinalTypeCode,
-       coalesce((select t.Tyname from Base_Type t where t.Tyty = 17 and t.Other1 = b.FinalType::text order by t.Tyid limit 1),
+       coalesce(TypeName(17, b.FinalType::text),
                 b.FinalType::text, '') finalType,
        b.OkFlag1, b.OkDate, b.OkFlag2, b.Other1, b.Other2, b.Other3,
        coalesce(b.PayMoney, l.CostMoney, 0) PayMoney,
@@ -739,8 +745,7 @@ select b.Sid, b.BuyNo, h.BuType, h.Status, h.CompanyId,
        coalesce(b.GoodsNo, g.GoodsNo) GoodsNo, coalesce(b.GoodsName, g.GoodsName) GoodsName,
        coalesce(b.GoodsType, g.Spec) Spec, coalesce(b.GoodsType, g.Spec) GoodsType,
        g.Unit, g.Manu, g.Approve, coalesce(b.Location, g.Location) Location,
-       (select t.Tyname from Base_Type t where t.Tyty = 12 and t.BuType = 525 and t.Other1 = g.GoodsType::text
-        order by t.Tyid limit 1) Tyname,
+       GoodsTypeName(g.GoodsType) Tyname,
        coalesce(nullif(g.SoCode, ''), coalesce(b.GoodsNo, '') || coalesce(b.GoodsName, '')) socode,
        coalesce(b.CostPrice, 0) CostPrice, coalesce(b.Price, 0) Price, coalesce(b.Price, 0) SalePrice,
        coalesce(b.BuyQyt, 0) BuyQyt, coalesce(b.InQty, 0) InQty,
@@ -757,7 +762,7 @@ left join Base_Goods g on g.Sid = b.GoodsSid;
 create view V_InLibList as
 select l.GoodsSid Sid, l.GoodsSid GoodsId, h.CompanyId, '采购订单'::varchar(20) DocType,
        h.BuyNo, h.AddDate, h.InvId, coalesce(h.InvNo, i.IvNo) InvNo, i.IvName InvName, h.Buyer, h.Status,
-       (select t.Tyname from Base_Type t where t.Tyty = 20 and t.Other1 = h.Status::text order by t.Tyid limit 1) stname,
+       TypeName(20, h.Status::text) stname,
        l.GoodsNo, l.GoodsName, l.GoodsType Spec, g.Unit, g.Manu, l.LotCode, l.StartDate, l.EndDate,
        coalesce(l.BuyQyt, 0) BuyQyt, coalesce(l.CostPrice, 0) CostPrice, coalesce(l.CostMoney, 0) CostMoney,
        coalesce(l.SalePrice, 0) SalePrice, coalesce(l.GoodsTax, 0) Tax
@@ -769,7 +774,7 @@ where h.Status in (2, 4, 5, 6)
 union all
 select l.GoodsSid, l.GoodsSid, h.CompanyId, '采购入库'::varchar(20),
        h.BuyNo, h.AddDate, h.InvId, coalesce(h.InvNo, i.IvNo), i.IvName, h.Buyer, h.Status,
-       (select t.Tyname from Base_Type t where t.Tyty = 20 and t.Other1 = h.Status::text order by t.Tyid limit 1),
+       TypeName(20, h.Status::text),
        l.GoodsNo, l.GoodsName, l.GoodsType, g.Unit, g.Manu, l.LotCode, l.StartDate, l.EndDate,
        coalesce(l.BuyQyt, 0), coalesce(l.CostPrice, 0), coalesce(l.CostMoney, 0),
        coalesce(l.Price, 0), coalesce(l.GoodsTax, 0)
