@@ -1,9 +1,7 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Reflection;
 using System.Windows.Forms;
-using GALSALOR.DAL;
 
 namespace GALSALOR
 {
@@ -15,14 +13,15 @@ namespace GALSALOR
     /// by goods and store (V_SumStokQty) instead and also writes the chosen goods into the owner's
     /// current row, as that sheet reads nothing back.
     /// </summary>
-    public partial class ShowGoods : Form
+    public class ShowGoods : Picker
     {
         public string sotxt;
         public string spid, spbm, spmc, spgg, spdw, sccj, jxsl, pzwh, spcd, jhj, lsj, splb;
 
         public ShowGoods()
         {
-            InitializeComponent();
+            Name = "ShowGoods";
+            Text = "商品信息查询";
         }
 
         /// <summary>The owner's count grid, or null when not opened by a stock count sheet.</summary>
@@ -35,78 +34,23 @@ namespace GALSALOR
             }
         }
 
-        private void ShowGoods_Load(object sender, EventArgs e)
+        protected override void OnLoad(EventArgs e)
         {
             if (CountGrid != null) Text = "商品库存查询";
             if (sotxt != null) SoTxt.Text = sotxt;
-            ActiveControl = ShowDtl(SoTxt.Text) ? (Control)Sdgv : SoTxt;
+            base.OnLoad(e);
         }
 
-        private bool ShowDtl(string str)
+        protected override DataTable Find(string str)
         {
-            SqlParameter[] parameters = {
-                new SqlParameter("@CompanyId", SqlDbType.Int),
-                new SqlParameter("@SoTxt", SqlDbType.VarChar) };
-            parameters[0].Value = Common.GetComId();
-            parameters[1].Value = (str ?? "").Trim();
             string sql = CountGrid != null
                 ? "SELECT Sid, GoodsNo, GoodsName, Spec, Unit, Manu, Typename, StoreName, GoodsNunber, CostPrice, SalePrice, Tax GoodsTax, Approve, Location FROM V_SumStokQty"
                 : Common.SqlString("V_Goods");
-            DataTable da = DbHelper.Query(sql + " WHERE goodsstate IN (1,5) AND CompanyId = @CompanyId AND socode LIKE '%' + @SoTxt + '%' ORDER BY GoodsNo", parameters).Tables[0];
-            if (da.Rows.Count > 0)
-            {
-                Sdgv.DataSource = da;
-                for (int i = 0; i < Sdgv.Columns.Count; i++)
-                {
-                    Sdgv.Columns[i].HeaderCell.Value = Common.ShowCol(Sdgv.Columns[i].Name);
-                }
-                Sdgv.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
-                return true;
-            }
-            MessageBox.Show("未查询到数据！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            return false;
+            return Query(sql + " WHERE goodsstate IN (1,5) AND CompanyId = @CompanyId AND socode LIKE '%' + @SoTxt + '%' ORDER BY GoodsNo", str);
         }
 
-        private void SoOk_Click(object sender, EventArgs e)
+        protected override void Pick()
         {
-            if (ShowDtl(SoTxt.Text)) Sdgv.Focus();
-        }
-
-        private void SoTxt_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyData == Keys.Return)
-            {
-                SoOk_Click(sender, e);
-            }
-            else if (e.KeyData == Keys.Escape)
-            {
-                Close();
-            }
-        }
-
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
-        {
-            if (keyData == Keys.Enter && Sdgv.Focused)
-            {
-                SelOk_Click(Sdgv, EventArgs.Empty);
-                return true;
-            }
-            if (keyData == Keys.Escape)
-            {
-                Close();
-                return true;
-            }
-            return base.ProcessCmdKey(ref msg, keyData);
-        }
-
-        private string Cell(string name)
-        {
-            return Convert.ToString(Sdgv.CurrentRow.Cells[name].Value);
-        }
-
-        private void SelOk_Click(object sender, EventArgs e)
-        {
-            if (Sdgv.CurrentRow == null) return;
             spid = Cell("Sid");
             spbm = Cell("GoodsNo");
             spmc = Cell("GoodsName");
@@ -121,8 +65,6 @@ namespace GALSALOR
             splb = Cell("Typename");
             DataGridView grid = CountGrid;
             if (grid != null) FillCountRow(grid);
-            DialogResult = DialogResult.OK;
-            Close();
         }
 
         /// <summary>
@@ -150,11 +92,6 @@ namespace GALSALOR
             row.Cells["CostMoney"].Value = counted * Convert.ToDecimal(jhj);
             row.Cells["SaleMoney"].Value = counted * Convert.ToDecimal(lsj);
             grid.CurrentCell = row.Cells["ReQty"];
-        }
-
-        private void Sdgv_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
-        {
-            if (e.RowIndex >= 0) SelOk_Click(sender, e);
         }
     }
 }
