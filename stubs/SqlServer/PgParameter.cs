@@ -18,22 +18,6 @@ namespace SqlServerPg
         private string _name = "";
         private string _sourceColumn = "";
 
-        public PgParameter()
-        {
-        }
-
-        public PgParameter(string parameterName, object value)
-        {
-            ParameterName = parameterName;
-            Value = value;
-        }
-
-        public PgParameter(string parameterName, DbType dbType)
-        {
-            ParameterName = parameterName;
-            DbType = dbType;
-        }
-
         /// <summary>True once DbType was given; otherwise Npgsql infers the type from the value.</summary>
         internal bool DbTypeSet
         {
@@ -139,18 +123,6 @@ namespace SqlServerPg
             DbParameter p = value as DbParameter;
             if (p == null) throw new InvalidCastException("Expected a DbParameter, got " + value.GetType().FullName + ".");
             return p;
-        }
-
-        public PgParameter Add(string parameterName, object value)
-        {
-            PgParameter p = new PgParameter(parameterName, value);
-            _items.Add(p);
-            return p;
-        }
-
-        public PgParameter AddWithValue(string parameterName, object value)
-        {
-            return Add(parameterName, value);
         }
 
         public override int Add(object value)
