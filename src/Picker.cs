@@ -7,7 +7,7 @@ using GALSALOR.DAL;
 namespace GALSALOR
 {
     /// <summary>
-    /// 选择窗体的共同部分（ShowGoods、ShowGoodsLibDtl、ShowIvs）：检索框、查询、表格与选定。
+    /// 选择窗体的共同部分（ShowGoods 及其 ShowGoodsLibDtl、ShowIvs）：检索框、查询、表格与选定。
     /// Load searches with the box's text; Enter in the box or 查询 searches again; Enter on the grid,
     /// a double-click or 选定 picks the current row (Pick) and closes with OK; Escape closes.
     /// </summary>

@@ -4,12 +4,12 @@ namespace GALSALOR
 {
     /// <summary>
     /// 商品库存批次选择：按检索码查本公司商品的库存批次（Sys_QuerySql 'ShowGoodsLibDtl'），有库存的批次在前。
-    /// The caller presets the public box SoTxt; a chosen batch fills the fields below, which stay
-    /// null when the window is closed without a choice. Dates come as yyyy-MM-dd.
+    /// The caller presets the public box SoTxt; a chosen batch fills the goods fields of ShowGoods and
+    /// the batch fields below, which stay null when the window is closed without a choice. Dates come
+    /// as yyyy-MM-dd.
     /// </summary>
-    public class ShowGoodsLibDtl : Picker
+    public class ShowGoodsLibDtl : ShowGoods
     {
-        public string spid, spbm, spmc, spgg, spdw, sccj, jxsl, pzwh, spcd, jhj, lsj, splb;
         public string spsl, spph, scrq, yxq, pch;
 
         public ShowGoodsLibDtl()
@@ -27,18 +27,7 @@ namespace GALSALOR
 
         protected override void Pick()
         {
-            spid = Cell("Sid");
-            spbm = Cell("GoodsNo");
-            spmc = Cell("GoodsName");
-            spgg = Cell("Spec");
-            spdw = Cell("Unit");
-            sccj = Cell("Manu");
-            jxsl = Cell("GoodsTax");
-            pzwh = Cell("Approve");
-            spcd = Cell("Location");
-            jhj = Cell("CostPrice");
-            lsj = Cell("SalePrice");
-            splb = Cell("Typename");
+            base.Pick();
             spsl = Cell("Qty");
             spph = Cell("LotCode");
             scrq = Cell("StarDate");
