@@ -28,7 +28,11 @@ namespace GALSALOR
         //保存
         private void Save_Click(object sender, EventArgs e)
         {
-            Dtl.EndEdit();
+            if (!Dtl.EndEdit())
+            {
+                MessageBox.Show("验收数量不正确或大于收货数量！", "系统提示");
+                return;
+            }
             if (!Common.IsDate(AccDate.Text))
             {
                 MessageBox.Show("请输入正确的验收日期！", "系统提示");

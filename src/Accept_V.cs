@@ -40,6 +40,7 @@ namespace GALSALOR
                         BTn.Text = table.Rows[i]["ButtonName"].ToString();
                         BTn.Name = table.Rows[i]["BtnCode"].ToString();
                         BTn.Image = Properties.Resources.ResourceManager.GetObject(table.Rows[i]["Icon"].ToString()) as System.Drawing.Image;
+                        BTn.Click += new EventHandler(Button_Click);
                         Btn.Items.Add(BTn);
                     }
                 }
@@ -122,7 +123,7 @@ namespace GALSALOR
                     MessageBox.Show("未查询到可操作的数据！", "系统提示");
                 }
             }
-            else if (Btnclick.Name == "print")
+            else if (Btnclick.Name == "print" && ShowId.Rows.Count > 0)
             {
                 print();
             }
@@ -234,6 +235,15 @@ namespace GALSALOR
             string FileName = Directory.GetCurrentDirectory() + "\\Report\\验收单1.frx";
             Report report = new FastReport.Report();
             report.Load(FileName);
+            SqlParameter[] parameters = { new SqlParameter("@Sid", SqlDbType.Int) { Value = Convert.ToInt32(ShowId.CurrentRow.Cells["Sid"].Value) } };
+            DataSet ds = DbHelper.Query("SELECT * FROM V_Bu_BuyId WHERE Sid=@Sid", parameters);
+            ds.Tables[0].TableName = "ysdid";
+            SqlParameter[] dtl = { new SqlParameter("@BuyNo", SqlDbType.VarChar) { Value = ShowId.CurrentRow.Cells["BuyNo"].Value.ToString() } };
+            DataTable lines = DbHelper.Query("SELECT * FROM V_Bu_Buy WHERE BuyNo=@BuyNo", dtl).Tables[0].Copy();
+            lines.TableName = "ysd";
+            ds.Tables.Add(lines);
+            report.RegisterData(ds);
+            report.GetDataSource("ysd").Enabled = true;
             report.Show();//显示报表
             report.Dispose();//释放报表资源
         }

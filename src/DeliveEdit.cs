@@ -39,7 +39,11 @@ namespace GALSALOR
         //保存
         private void Save_Click(object sender, EventArgs e)
         {
-            Dtl.EndEdit();
+            if (!Dtl.EndEdit())
+            {
+                MessageBox.Show("请输入正确的收货数量和单价！", "系统提示");
+                return;
+            }
             foreach (DataGridViewRow row in Dtl.Rows)
             {
                 if (!Common.NumVol(Convert.ToString(row.Cells["OkQty"].Value)) || !Common.NumVol(Convert.ToString(row.Cells["Price"].Value)))

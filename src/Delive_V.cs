@@ -33,6 +33,7 @@ namespace GALSALOR
                         tsb1.Text = dt.Rows[r]["ButtonName"].ToString();
                         tsb1.Name = dt.Rows[r]["BtnCode"].ToString();
                         tsb1.Image = (Image)GALSALOR.Properties.Resources.ResourceManager.GetObject(dt.Rows[r]["Icon"].ToString());
+                        tsb1.Click += new EventHandler(Button_Click);
                         Btn.Items.Add(tsb1);
                     }
                 }

@@ -200,7 +200,7 @@ namespace GALSALOR
                     List<DataGridViewRow> rowsToDelete = new List<DataGridViewRow>();
                     foreach (DataGridViewRow item in ShowId.Rows)
                     {
-                        if (item.Cells["ck"].EditedFormattedValue.ToString() == "True")
+                        if (item.Cells["ck"].EditedFormattedValue.ToString() == "True" && item.Cells["Status"].EditedFormattedValue.ToString() == "草稿")
                         {
                             rowsToDelete.Add(item);
                             //选中的行主码

@@ -158,7 +158,7 @@ namespace GALSALOR
                     {
                         bbl.LotCode = Dtl.Rows[j].Cells["LotCode"].Value.ToString();
                     }
-                    if (Dtl.Rows[j].Cells["StartDate"].Value == null)
+                    if (Convert.ToString(Dtl.Rows[j].Cells["StartDate"].Value) == "")
                     {
                         bbl.StartDate = Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd"));
                     }
@@ -167,7 +167,7 @@ namespace GALSALOR
                         bbl.StartDate = Convert.ToDateTime(Dtl.Rows[j].Cells["StartDate"].Value);
                     }
 
-                    if (Dtl.Rows[j].Cells["EndDate"].Value == null)
+                    if (Convert.ToString(Dtl.Rows[j].Cells["EndDate"].Value) == "")
                     {
                         bbl.EndDate = Convert.ToDateTime(DateTime.Now.AddMonths(36).ToString("yyyy-MM-dd"));
                     }
@@ -411,7 +411,7 @@ namespace GALSALOR
                 else if (Dtl.Columns[Dtl.CurrentCell.ColumnIndex].Name == "EndDate")
                 {
                     Dtl.EndEdit();
-                    if (Dtl.CurrentRow.Cells["EndDate"].Value == null)
+                    if (Convert.ToString(Dtl.CurrentRow.Cells["EndDate"].Value) == "")
                     {
                         MessageBox.Show("请输入有效期！", "系统提示", MessageBoxButtons.OK);
                         return true;

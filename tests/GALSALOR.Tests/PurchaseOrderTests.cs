@@ -144,19 +144,21 @@ namespace GALSALOR.Tests
         }
 
         [Fact]
-        public void Delete_TickedDraftRemovesOrderAndLines_OtherOrderStaysShown()
+        public void Delete_TickedDraftRemovesOrderAndLines_OtherAndConfirmedOrdersStay()
         {
             Order("T5DE1", 1, 1, "1001", 1, "2024-04-02");
             Order("T5DE2", 1, 1, "1001", 1, "2024-04-02");
+            Order("T5DE3", 2, 1, "1001", 1, "2024-04-02");
             PurIn list = List();
             Browse(list, "T5DE");
             DataGridView ids = Ui.Get<DataGridView>(list, "ShowId");
-            ids.Rows[0].Cells["ck"].Value = true;
+            foreach (DataGridViewRow r in ids.Rows) r.Cells["ck"].Value = !"T5DE1".Equals(r.Cells["BuyNo"].Value);
             Ui.Answer(DialogResult.OK, () => Click(list, "del"));
-            Assert.Equal(new[] { "T5DE1" }, ids.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["BuyNo"].Value));
+            Assert.Equal(new[] { "T5DE3", "T5DE1" }, ids.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["BuyNo"].Value));
             Assert.Equal(0, Ui.Rows("select * from Bu_BuyId where BuyNo='T5DE2'").Rows.Count);
             Assert.Equal(0, Ui.Rows("select * from Bu_Buy where BuyNo='T5DE2'").Rows.Count);
             Assert.Equal(1, Ui.Rows("select * from Bu_Buy where BuyNo='T5DE1'").Rows.Count);
+            Assert.Equal(1, Ui.Rows("select * from Bu_Buy where BuyNo='T5DE3'").Rows.Count);
         }
 
         [Fact]

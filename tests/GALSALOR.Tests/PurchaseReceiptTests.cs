@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -35,19 +36,23 @@ namespace GALSALOR.Tests
         // a picker (ShowIvs, ShowGoods) opened on the typed text: the user double-clicks its last row
         private static void PickLast(Form m)
         {
+            if (!(m is Picker)) return;
             DataGridView g = Ui.Get<DataGridView>(m, "Sdgv");
             g.CurrentCell = g.Rows[g.Rows.Count - 1].Cells[1];
             Ui.Call(m, "Sdgv_CellDoubleClick", g, new DataGridViewCellEventArgs(1, g.CurrentCell.RowIndex));
         }
 
-        // a receipt typed in PurInLibEdit (supplier search text; lines: goods search text, qty, price, lot[, production date])
-        // and saved as draft; returns its number
+        // the messages seen while the last Add typed its lines
+        private static List<string> typing;
+
+        // a receipt typed in PurInLibEdit (supplier search text; lines: goods search text, qty, price, lot[, production date
+        // [, anything: the expiry cleared]]) and saved as draft; returns its number
         private static string Add(PurInLib list, string supplier, params string[] lines)
         {
             Click(list, "add");
             PurInLibEdit f = Application.OpenForms.OfType<PurInLibEdit>().Last();
             f.InvNo.Text = supplier;
-            Ui.Answer(DialogResult.OK, () =>
+            typing = Ui.Answer(DialogResult.OK, () =>
             {
                 Ui.Call(f, "InvNo_MouseDoubleClick", null, null);
                 foreach (string[] l in lines.Select(s => s.Split(' ')))
@@ -57,7 +62,7 @@ namespace GALSALOR.Tests
                     Cell(f, "CostPrice", l[2]);
                     Cell(f, "LotCode", l[3]);
                     Cell(f, "StartDate", l.Length > 4 ? l[4] : "20240501");
-                    Cell(f, "EndDate", "20260430");
+                    Cell(f, "EndDate", l.Length > 5 ? "" : "20260430");
                 }
             }, PickLast);
             string no = f.BuNo.Text;
@@ -83,12 +88,13 @@ namespace GALSALOR.Tests
         public void Add_SavesDraftWithLinesLotsDatesAndTotals()
         {
             PurInLib list = List();
-            string no = Add(list, "国药", "1001 10 11.3 L1", "颗粒 5 9.04 L2 2024-06-01");
+            string no = Add(list, "国药", "1001 10 11.3 L1", "颗粒 5 9.04 L2 2024-06-01 cleared");
+            Assert.Contains(typing, s => s.Contains("请输入有效期！"));
             Assert.Equal("2|1|1|1|张丽|158.2|140|217.5", Head(no));
             DataTable l = Ui.Rows("select GoodsNo||'|'||BuyQyt::float8||'|'||CostPrice::float8||'|'||CostMoney::float8||'|'||LotCode||'|'||StartDate||'|'||EndDate, Other3"
                 + " from Bu_BuyLib where BuyNo='" + no + "' order by Sid");
             Assert.Equal("1001|10|11.3|113|L1|2024-05-01|2026-04-30", l.Rows[0][0]);
-            Assert.Equal("1003|5|9.04|45.2|L2|2024-06-01|2026-04-30", l.Rows[1][0]);
+            Assert.Equal("1003|5|9.04|45.2|L2|2024-06-01|" + DateTime.Today.AddMonths(36).ToString("yyyy-MM-dd"), l.Rows[1][0]);
             Assert.Equal(DbHelper.GetSingle("select last_value from Seq_Base_Lot").ToString(), l.Rows[0]["Other3"]);
             Assert.Equal(l.Rows[0]["Other3"], l.Rows[1]["Other3"]);
         }

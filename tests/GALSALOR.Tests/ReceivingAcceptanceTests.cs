@@ -55,6 +55,19 @@ namespace GALSALOR.Tests
 
         private static object Cell(string sql) { return DbHelper.GetSingle(sql); }
 
+        // a quantity typed wrong ("2O") and saved while its cell is still in edit: the save is refused with message
+        private static void Mistype(Form edit, DataGridView dtl, string column, string message)
+        {
+            dtl.CurrentCell = dtl.Rows[1].Cells[column];
+            dtl.BeginEdit(true);
+            dtl.EditingControl.Text = "2O";
+            var seen = Ui.Answer(DialogResult.OK, () => Ui.Call(edit, "Save_Click", null, null));
+            Assert.Contains(seen, s => s.Contains(message));
+            Assert.DoesNotContain(seen, s => s.Contains("保存成功！"));
+            dtl.CancelEdit();
+            dtl.EndEdit();
+        }
+
         [Fact]
         public void Delive_Browse_ListsApprovedOrderWithLines_NotDraft()
         {
@@ -69,6 +82,12 @@ namespace GALSALOR.Tests
             Assert.Equal("国药控股云南有限公司", id.Rows[0].Cells["InvName"].Value);
             Assert.Equal(2, Grid(f, "ShowDtl").Rows.Count);
             Assert.Contains("订单金额合计：236", Ui.Get<ToolStripStatusLabel>(f, "SumDtl").Text);
+            Common.LoginUser = "admin";
+            Form a = main.OpenForm("Delive_V");
+            Ui.Get<SkinTextBox>(a, "SoNo").Text = no;
+            Ui.Get<SkinToolStrip>(a, "Btn").Items["browse"].PerformClick();
+            Assert.Equal(no + "A", Grid(a, "ShowId").Rows.Cast<DataGridViewRow>().Single().Cells["BuyNo"].Value);
+            Ui.Operator();
         }
 
         [Fact]
@@ -81,6 +100,8 @@ namespace GALSALOR.Tests
             Assert.Equal("国药控股云南有限公司", edit.InvName.Text);
             DataGridViewRow row = edit.Dtl.Rows[0];
             Assert.Equal(10m, row.Cells["Price"].Value);
+            Mistype(edit, edit.Dtl, "OkQty", "请输入正确的收货数量和单价！");
+            Assert.Equal(0, Ui.Rows("select * from Bu_Buy where BuyNo='" + no + "' and OkQty is not null").Rows.Count);
             row.Cells["OkQty"].Value = "8";
             row.Cells["Price"].Value = "9";
             row.Cells["LotCode"].Value = "B2501";
@@ -153,6 +174,8 @@ namespace GALSALOR.Tests
             Click(f, "edit");
             AcceptEdit edit = Application.OpenForms.OfType<AcceptEdit>().Last();
             Assert.Equal(10m, edit.Dtl.Rows[0].Cells["AccepQty"].Value);
+            Mistype(edit, edit.Dtl, "AccepQty", "验收数量不正确或大于收货数量！");
+            Assert.Equal(0, Ui.Rows("select * from Bu_Buy where BuyNo='" + no + "' and AccepQty is not null").Rows.Count);
             edit.Dtl.Rows[0].Cells["AccepQty"].Value = "6";
             edit.Dtl.Rows[0].Cells["QsState"].Value = "不合格";
             edit.AccDate.Text = "2025-03-02";
@@ -205,10 +228,20 @@ namespace GALSALOR.Tests
         }
 
         [Fact]
-        public void Accept_Print_ShowsAcceptanceTemplateInPreview()
+        public void Accept_Print_ShowsOrdersHeaderAndAcceptedLinesInPreview_NothingWhenNoneListed()
         {
-            Form f = Open("Accept_V", Order(No(), 5));
-            Assert.Contains(Click(f, "print"), s => s.StartsWith(System.IO.Directory.GetCurrentDirectory()) && s.Contains("验收单1.frx"));
+            string no = Order(No(), 5);
+            Form f = Open("Accept_V", no);
+            DataTable head = null, lines = null;
+            Assert.Contains(Click(f, "print", m => { head = Table(m, "ysdid"); lines = Table(m, "ysd"); }),
+                s => s.StartsWith(System.IO.Directory.GetCurrentDirectory()) && s.Contains("验收单1.frx"));
+            Assert.Equal(new object[] { no, "国药控股云南有限公司" }, new[] { head.Rows[0]["BuyNo"], head.Rows[0]["InvName"] });
+            Assert.Equal(new[] { 10m, 20m }, lines.Rows.Cast<DataRow>().Select(r => (decimal)r["AccepQty"]).OrderBy(q => q));
+            Ui.Get<SkinTextBox>(f, "SoNo").Text = no + "X";
+            Click(f, "browse");
+            Assert.Empty(Click(f, "print"));
         }
+
+        private static DataTable Table(Form preview, string name) { return (DataTable)preview.Controls.Find(name, true).OfType<DataGridView>().First().DataSource; }
     }
 }
