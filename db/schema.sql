@@ -1079,18 +1079,16 @@ $$;
 -- GoodsQty = the opening quantity, QTY = what its batch holds now (the quantity OvLib adjusts)
 
 -- ===== procedures: goods search codes: UpSocode, dbo.fn_GetPym =====
--- dbo.fn_GetPym(s): the pinyin initials of s (感冒灵颗粒 → gmlkl). A Chinese character's initial is found
--- from its GBK code: the first-level GB2312 characters (B0A1..D7F9) are in pinyin order, so the initial is
--- the one whose first character (啊 a, 芭 b, 擦 c, …) is the last not above it. Other Chinese characters
--- (second level, GBK extensions) give no initial; any other character is kept as it is.
+-- dbo.fn_GetPym(s): the pinyin initials of s (感冒灵颗粒 → gmlkl). The ICU collation "zh-Hans-CN-x-icu" orders
+-- Chinese characters by pinyin and puts a marker (U+FDD0 and the capital letter) just before the first character
+-- of each initial, so a Chinese character's initial is that of the last marker not above it. Any other character
+-- is kept as it is.
 create or replace function dbo.fn_GetPym(s varchar) returns varchar
     language plpgsql immutable as $$
 declare
     letters constant text := 'abcdefghjklmnopqrstwxyz';
-    firsts constant text := '啊芭擦搭蛾发噶哈击喀垃妈拿哦啪期然撒塌挖昔压匝';
     res text := '';
     ch text;
-    b bytea;
 begin
     for i in 1 .. coalesce(length(s), 0) loop
         ch := substr(s, i, 1);
@@ -1098,15 +1096,12 @@ begin
             res := res || ch;
             continue;
         end if;
-        b := convert_to(ch, 'GBK');
-        if b between convert_to('啊', 'GBK') and convert_to('座', 'GBK') then
-            for j in reverse length(letters) .. 1 loop
-                if b >= convert_to(substr(firsts, j, 1), 'GBK') then
-                    res := res || substr(letters, j, 1);
-                    exit;
-                end if;
-            end loop;
-        end if;
+        for j in reverse length(letters) .. 1 loop
+            if ch collate "zh-Hans-CN-x-icu" >= chr(64976) || upper(substr(letters, j, 1)) then
+                res := res || substr(letters, j, 1);
+                exit;
+            end if;
+        end loop;
     end loop;
     return res;
 end

@@ -121,26 +121,26 @@ select setval('base_investor_sid_seq', (select max(Sid) from Base_Investor));
 
 -- goods: three drugs and three physiotherapy items (GoodsType 25, unit 次)
 insert into Base_Goods (Sid, GoodsNo, GoodsName, Spec, Unit, Manu, GoodsType, SaleType, Gname, Tax, Drug, BandCode,
-                        Approve, Location, GoodsState, Dur, Pack, MidPack, SaveIf, Yxq, SoCode,
+                        Approve, Location, GoodsState, Dur, Pack, MidPack, SaveIf, Yxq, SoCode, EndDate,
                         CostPrice, SalePrice, BaPrice, CompanyId, AddName, AddDate,
                         ZhengPing, Dazhe, Jifen, zhongyaojishu) values
     (1, '1001', '感冒灵颗粒', '10g*9袋', '盒', '华润三九医药股份有限公司', 2, '1', '感冒灵颗粒', 0.13, '颗粒剂', '6900000000011',
-     '国药准字Z44021940', '广东深圳', 1, 1, 40, 1, '密封', 24, '1001感冒灵颗粒gmlkl',
+     '国药准字Z44021940', '广东深圳', 1, 1, 40, 1, '密封', 24, '1001感冒灵颗粒gmlkl', '2029-12-31',
      9.50, 15.00, 14.00, 1, '1001', '2024-01-02 09:00', false, true, true, false),
     (2, '1002', '阿莫西林胶囊', '0.25g*24粒', '盒', '石药集团中诺药业(石家庄)有限公司', 1, '2', '阿莫西林胶囊', 0.13, '胶囊剂', '6900000000028',
-     '国药准字H13023964', '河北石家庄', 1, 1, 200, 1, '遮光，密封', 24, '1002阿莫西林胶囊amxljn',
+     '国药准字H13023964', '河北石家庄', 1, 1, 200, 1, '遮光，密封', 24, '1002阿莫西林胶囊amxljn', '2029-12-31',
      6.80, 12.00, 11.00, 1, '1001', '2024-01-02 09:00', false, true, true, false),
     (3, '1003', '板蓝根颗粒', '10g*20袋', '盒', '广州白云山和记黄埔中药有限公司', 2, '1', '板蓝根颗粒', 0.13, '颗粒剂', '6900000000035',
-     '国药准字Z44020396', '广东广州', 1, 1, 30, 1, '密封，防潮', 36, '1003板蓝根颗粒blgkl',
+     '国药准字Z44020396', '广东广州', 1, 1, 30, 1, '密封，防潮', 36, '1003板蓝根颗粒blgkl', '2029-12-31',
      8.00, 13.50, 12.50, 1, '1001', '2024-01-02 09:00', false, true, true, false),
     (4, '2001', '针灸理疗', '30分钟/次', '次', '本店', 25, '3', '针灸理疗', 0, '其他', null,
-     null, null, 1, 0, 0, 0, null, 0, '2001针灸理疗zjll',
+     null, null, 1, 0, 0, 0, null, 0, '2001针灸理疗zjll', '2029-12-31',
      10.00, 80.00, 70.00, 1, '1001', '2024-01-02 09:00', false, true, true, false),
     (5, '2002', '推拿按摩', '45分钟/次', '次', '本店', 25, '3', '推拿按摩', 0, '其他', null,
-     null, null, 1, 0, 0, 0, null, 0, '2002推拿按摩tnam',
+     null, null, 1, 0, 0, 0, null, 0, '2002推拿按摩tnam', '2029-12-31',
      8.00, 60.00, 50.00, 1, '1001', '2024-01-02 09:00', false, true, true, false),
     (6, '2003', '艾灸治疗', '20分钟/次', '次', '本店', 25, '3', '艾灸治疗', 0, '其他', null,
-     null, null, 1, 0, 0, 0, null, 0, '2003艾灸治疗ajzl',
+     null, null, 1, 0, 0, 0, null, 0, '2003艾灸治疗ajzl', '2029-12-31',
      6.00, 50.00, 45.00, 1, '1001', '2024-01-02 09:00', false, true, true, false);
 select setval('base_goods_sid_seq', (select max(Sid) from Base_Goods));
 

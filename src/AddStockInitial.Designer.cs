@@ -90,6 +90,7 @@ namespace GALSALOR
             // 
             // Dtl
             // 
+            this.Dtl.AllowUserToAddRows = false;
             this.Dtl.BackgroundColor = System.Drawing.SystemColors.Window;
             this.Dtl.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.Dtl.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {

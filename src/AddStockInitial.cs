@@ -19,11 +19,12 @@ namespace GALSALOR
         private void AddStockInitial_Load(object sender, EventArgs e)
         {
             this.Icon = GALSALOR.Properties.Resources.sysico;
+            this.Dtl.Rows.Add();
         }
 
         #region 查询商品
         private void Dtl_CellEndEdit(object sender, DataGridViewCellEventArgs e)
-        {//输入商品编号后按编号带出商品信息
+        {//输入商品编号后按编号带出商品信息，末行带出后另加一空行
             DataGridViewRow row = this.Dtl.Rows[e.RowIndex];
             if (this.Dtl.Columns[e.ColumnIndex].Name != "GoodsNo" || row.Cells["GoodsNo"].Value == null)
             {
@@ -44,6 +45,10 @@ namespace GALSALOR
             row.Cells["Manu"].Value = dt.Rows[0]["Manu"];
             row.Cells["CostPrice"].Value = dt.Rows[0]["CostPrice"];
             row.Cells["SalePrice"].Value = dt.Rows[0]["SalePrice"];
+            if (e.RowIndex == this.Dtl.Rows.Count - 1)
+            {
+                this.Dtl.Rows.Add();
+            }
         }
         #endregion
 
@@ -53,7 +58,7 @@ namespace GALSALOR
             int n = 0;
             foreach (DataGridViewRow row in this.Dtl.Rows)
             {
-                if (row.IsNewRow || row.Cells["GoodsId"].Value == null)
+                if (row.Cells["GoodsId"].Value == null)
                 {
                     continue;
                 }
@@ -76,7 +81,7 @@ namespace GALSALOR
             int storeId = Convert.ToInt32(Common.UserInfo().Rows[0]["deptId"]);
             foreach (DataGridViewRow row in this.Dtl.Rows)
             {
-                if (row.IsNewRow || row.Cells["GoodsId"].Value == null)
+                if (row.Cells["GoodsId"].Value == null)
                 {
                     continue;
                 }

@@ -79,28 +79,34 @@ namespace GALSALOR.Tests
         {
             DbHelper.ExecuteSql("insert into Base_Goods (GoodsNo, GoodsName, Spec, Unit, Manu, GoodsType, SaleType, Gname, Tax, Drug, BandCode, Approve, Location, GoodsState, Dur, Pack, MidPack, SaveIf, Yxq, SoCode, CostPrice, SalePrice, BaPrice, CompanyId, AddName, AddDate, EndDate, ZhengPing, Dazhe, Jifen, zhongyaojishu)"
                 + " values ('9201', '西瓜霜润喉片', '0.6g*24片', '盒', '桂林三金药业', 2, '1', '西瓜霜润喉片', 0.09, '片剂', '6900000001101', '国药准字Z45021595', '广西桂林', 1, 1, 100, 1, '密封', 24, '9201西瓜霜润喉片xgsrhp', 5.2, 9.8, 9, 1, '1001', '2024-02-01 10:00', '2027-06-30', true, false, true, false)");
-            DataRow before = Ui.Rows("select * from Base_Goods where GoodsNo='9201'").Rows[0];
             string shown = null;
             var seen = new List<string>();
-            OpenAndSave("Exa_Goods ShowGoods", f =>
+            // goods no, picked by its search code, gets retail price and is saved: every other field stays
+            Action<string, string, string> edit = (no, code, price) =>
             {
-                shown = string.Join("|", Text(f, "GoodsNo"), Text(f, "GoodsName"), Text(f, "Spec"), Text(f, "Manu"), Text(f, "SalePrice"), Text(f, "AddName"));
-                Type(f, "SalePrice", "12.5");
-            }, seen, pick =>
-            {
-                Ui.Get<TextBox>(pick, "SoTxt").Text = "xgsrhp";
-                Ui.Call(pick, "SoOk_Click", null, null);
-                Ui.Call(pick, "SelOk_Click", null, null);
-            });
+                DataRow before = Ui.Rows("select * from Base_Goods where GoodsNo='" + no + "'").Rows[0];
+                OpenAndSave("Exa_Goods ShowGoods", f =>
+                {
+                    shown = string.Join("|", Text(f, "GoodsNo"), Text(f, "GoodsName"), Text(f, "Spec"), Text(f, "Manu"), Text(f, "SalePrice"), Text(f, "AddName"));
+                    Type(f, "SalePrice", price);
+                }, seen, pick =>
+                {
+                    Ui.Get<TextBox>(pick, "SoTxt").Text = code;
+                    Ui.Call(pick, "SoOk_Click", null, null);
+                    Ui.Call(pick, "SelOk_Click", null, null);
+                });
+                DataRow after = Ui.Rows("select * from Base_Goods where GoodsNo='" + no + "'").Rows[0];
+                Assert.Equal(decimal.Parse(price), after["SalePrice"]);
+                foreach (DataColumn c in before.Table.Columns)
+                {
+                    if (c.ColumnName == "saleprice" || c.ColumnName == "goodsupdate") continue;
+                    Assert.Equal(c.ColumnName + "=" + before[c.ColumnName], c.ColumnName + "=" + after[c.ColumnName]);
+                }
+            };
+            edit("9201", "xgsrhp", "12.5");
             Assert.Equal("9201|西瓜霜润喉片|0.6g*24片|桂林三金药业|9.8000|张丽", shown);
             Assert.Contains(seen, s => s.Contains("保存成功！"));
-            DataRow after = Ui.Rows("select * from Base_Goods where GoodsNo='9201'").Rows[0];
-            Assert.Equal(12.5m, after["SalePrice"]);
-            foreach (DataColumn c in before.Table.Columns)
-            {
-                if (c.ColumnName == "saleprice" || c.ColumnName == "goodsupdate") continue;
-                Assert.Equal(c.ColumnName + "=" + before[c.ColumnName], c.ColumnName + "=" + after[c.ColumnName]);
-            }
+            edit("1002", "amxljn", "12");
         }
 
         [Fact]
@@ -123,10 +129,11 @@ namespace GALSALOR.Tests
         [Fact]
         public void FnGetPym_GivesInitialAtEachRangeStartAndEnd_KeepsOtherCharacters()
         {
-            DataRow r = Ui.Rows("select dbo.fn_GetPym('啊芭擦搭蛾发噶哈击喀垃妈拿哦啪期然撒塌挖昔压匝') a, dbo.fn_GetPym('澳怖错堕贰咐过祸骏阔络穆诺沤瀑群弱所唾误迅孕座') b, dbo.fn_GetPym('维生素C片') c").Rows[0];
+            DataRow r = Ui.Rows("select dbo.fn_GetPym('啊芭擦搭蛾发噶哈击喀垃妈拿哦啪期然撒塌挖昔压匝') a, dbo.fn_GetPym('澳怖错堕贰咐过祸骏阔络穆诺沤瀑群弱所唾误迅孕座') b, dbo.fn_GetPym('维生素C片') c, dbo.fn_GetPym('头孢克肟胶囊西替利嗪片藹') d").Rows[0];
             Assert.Equal("abcdefghjklmnopqrstwxyz", r["a"]);
             Assert.Equal("abcdefghjklmnopqrstwxyz", r["b"]);
             Assert.Equal("wssCp", r["c"]);
+            Assert.Equal("tbkwjnxtlqpa", r["d"]);
         }
     }
 }

@@ -35,6 +35,15 @@ namespace GALSALOR.Tests
             return Ui.Answer(DialogResult.OK, () => Ui.Call(dialog, handler, args));
         }
 
+        // goods no typed into the last line of AddStockInitial's grid and confirmed, as a user types it; returns the messages seen
+        private static List<string> TypeGoods(DataGridView dtl, string no)
+        {
+            dtl.CurrentCell = dtl.Rows[dtl.Rows.Count - 1].Cells["GoodsNo"];
+            dtl.BeginEdit(true);
+            dtl.EditingControl.Text = no;
+            return Ui.Answer(DialogResult.OK, () => dtl.EndEdit());
+        }
+
         private static int NewGoods(string no)
         {
             return Convert.ToInt32(DbHelper.GetSingle("insert into Base_Goods (GoodsNo, GoodsName, Spec, Unit, Manu, SoCode, CostPrice, SalePrice, CompanyId)"
@@ -112,21 +121,25 @@ namespace GALSALOR.Tests
         public void AddStockInitial_SavesLines_SeenInStockInitialAndInBatchStock()
         {
             int g = NewGoods("9103");
+            NewGoods("9113");
+            NewGoods("9123");
             Form list = Open("StockInitial_V");
             List<string> seen = new List<string>();
             Ui.Answer(DialogResult.OK, () => Click(list, "add"), f =>
             {
                 Ui.Get<DateTimePicker>(f, "BuDate").Value = new DateTime(2003, 4, 1);
                 DataGridView dtl = Ui.Get<DataGridView>(f, "Dtl");
-                DataGridViewRow row = dtl.Rows[dtl.Rows.Add()];
-                row.Cells["GoodsNo"].Value = "9103";
-                Ui.Call(f, "Dtl_CellEndEdit", dtl, new DataGridViewCellEventArgs(0, row.Index));
-                Assert.Equal("测试药9103", row.Cells["GoodsName"].Value);
-                row.Cells["LotCode"].Value = "L3";
-                row.Cells["StartDate"].Value = "2002-12-01";
-                row.Cells["EndDate"].Value = "2004-11-30";
-                row.Cells["Qty"].Value = "12";
-                row.Cells["CostPrice"].Value = "5";
+                foreach (string no in new[] { "9103", "9113", "9123" })
+                {
+                    DataGridViewRow row = dtl.Rows[dtl.Rows.Count - 1];
+                    TypeGoods(dtl, no);
+                    Assert.Equal("测试药" + no, row.Cells["GoodsName"].Value);
+                    row.Cells["LotCode"].Value = "L3";
+                    row.Cells["StartDate"].Value = "2002-12-01";
+                    row.Cells["EndDate"].Value = "2004-11-30";
+                    row.Cells["Qty"].Value = "12";
+                    row.Cells["CostPrice"].Value = "5";
+                }
                 seen = Press(f, "Save_Click", null, EventArgs.Empty);
             });
             Assert.Contains(seen, s => s.Contains("保存成功！"));
@@ -139,6 +152,7 @@ namespace GALSALOR.Tests
             Assert.Equal("L3", lot["LotCode"]);
             Assert.Equal(new DateTime(2004, 11, 30), lot["EndDate"]);
             Assert.Equal(line["BtNo"], lot["BtNo"]);
+            Assert.Equal(3, Ui.Rows("select * from Bu_StockInitial where BtNo = '" + line["BtNo"] + "'").Rows.Count);
             DataGridView sdgv = Browse(list, "9103", new DateTime(2003, 4, 1), new DateTime(2003, 4, 1));
             Assert.Equal(12m, sdgv.Rows[0].Cells["GoodsQty"].Value);
             Assert.Equal("L3", sdgv.Rows[0].Cells["LotCode"].Value);
@@ -153,21 +167,17 @@ namespace GALSALOR.Tests
             Ui.Answer(DialogResult.Cancel, () => Click(list, "add"), f =>
             {
                 DataGridView dtl = Ui.Get<DataGridView>(f, "Dtl");
-                foreach (string no in new[] { "X9104", "9104" })
-                {
-                    DataGridViewRow row = dtl.Rows[dtl.Rows.Add()];
-                    row.Cells["GoodsNo"].Value = no;
-                    seen.AddRange(Press(f, "Dtl_CellEndEdit", dtl, new DataGridViewCellEventArgs(0, row.Index)));
-                    row.Cells["StartDate"].Value = "2002-12-01";
-                    row.Cells["EndDate"].Value = "2004-11-30";
-                    row.Cells["Qty"].Value = "12x";
-                }
+                seen.AddRange(TypeGoods(dtl, "X9104"));
                 Assert.Null(dtl.Rows[0].Cells["GoodsId"].Value);
+                seen.AddRange(TypeGoods(dtl, "9104"));
+                dtl.Rows[0].Cells["StartDate"].Value = "2002-12-01";
+                dtl.Rows[0].Cells["EndDate"].Value = "2004-11-30";
+                dtl.Rows[0].Cells["Qty"].Value = "12x";
                 seen.AddRange(Press(f, "Save_Click", null, EventArgs.Empty));
                 Assert.True(f.Visible);
             });
             Assert.Contains(seen, s => s.Contains("未查询到此商品！"));
-            Assert.Contains(seen, s => s.Contains("第2行的数量、成本价或日期不正确！"));
+            Assert.Contains(seen, s => s.Contains("第1行的数量、成本价或日期不正确！"));
             Assert.Equal(0, Ui.Rows("select * from Base_Lot where GoodsId = " + g).Rows.Count);
         }
 
