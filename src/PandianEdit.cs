@@ -50,6 +50,7 @@ namespace GALSALOR
                 ShowGoods select = new ShowGoods(); //查询库存明细
                 select.Owner = this;
                 select.ShowDialog();
+                select.Dispose();
             }
             else if (PandianDtl.CurrentRow.Cells["GoodsNo"].Value !=null)
             {
@@ -68,6 +69,7 @@ namespace GALSALOR
                     select.SoTxt.Text = PandianDtl.Rows[PandianDtl.CurrentCell.RowIndex].Cells["GoodsNo"].Value.ToString().Trim();
                     select.Owner = this;
                     select.ShowDialog();
+                    select.Dispose();
                 }
             }
 
@@ -204,6 +206,7 @@ namespace GALSALOR
                                 select.SoTxt.Text = PandianDtl.Rows[PandianDtl.CurrentCell.RowIndex].Cells["GoodsNo"].Value.ToString().Trim();
                                 select.Owner = this;
                                 select.ShowDialog();
+                                select.Dispose();
                             }
                         }
                         else if (this.PandianDtl.CurrentCell.ColumnIndex == 10)
@@ -238,6 +241,7 @@ namespace GALSALOR
                             ShowGoods select = new ShowGoods(); //查询库存明细
                             select.Owner = this;
                             select.ShowDialog();
+                            select.Dispose();
                         }
                         // Returning true consumes Enter, so the grid does not also move the
                         // current cell down.

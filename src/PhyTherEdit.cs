@@ -209,6 +209,7 @@ namespace GALSALOR
 			chkStaff.Owner = this;
 			chkStaff.ShowDialog();
 			this.insrow(chkStaff.stfid, chkStaff.stfname);
+			chkStaff.Dispose();
 		}
 
 		/// <summary>
@@ -277,6 +278,7 @@ namespace GALSALOR
 			Other3.Text = showGma.ghxx;
 			EndMoney.Text = showGma.hyye;
 			Freq.Text = showGma.hycs;
+			showGma.Dispose();
 		}
 
 		private void SoTxt_KeyDown(object sender, KeyEventArgs e)
@@ -511,6 +513,7 @@ namespace GALSALOR
 			// Reassigns the staff of the current row only.
 			RxDtl.CurrentRow.Cells["staffid"].Value = chkStaff.stfid;
 			RxDtl.CurrentRow.Cells["staffname"].Value = chkStaff.stfname;
+			chkStaff.Dispose();
 		}
 
 		protected override void Dispose(bool disposing)
