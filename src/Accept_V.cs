@@ -235,14 +235,7 @@ namespace GALSALOR
             string FileName = Directory.GetCurrentDirectory() + "\\Report\\验收单1.frx";
             Report report = new FastReport.Report();
             report.Load(FileName);
-            SqlParameter[] parameters = { new SqlParameter("@Sid", SqlDbType.Int) { Value = Convert.ToInt32(ShowId.CurrentRow.Cells["Sid"].Value) } };
-            DataSet ds = DbHelper.Query("SELECT * FROM V_Bu_BuyId WHERE Sid=@Sid", parameters);
-            ds.Tables[0].TableName = "ysdid";
-            SqlParameter[] dtl = { new SqlParameter("@BuyNo", SqlDbType.VarChar) { Value = ShowId.CurrentRow.Cells["BuyNo"].Value.ToString() } };
-            DataTable lines = DbHelper.Query("SELECT * FROM V_Bu_Buy WHERE BuyNo=@BuyNo", dtl).Tables[0].Copy();
-            lines.TableName = "ysd";
-            ds.Tables.Add(lines);
-            report.RegisterData(ds);
+            report.RegisterData(Col.SlipData(Convert.ToInt32(ShowId.CurrentRow.Cells["Sid"].Value), ShowId.CurrentRow.Cells["BuyNo"].Value.ToString(), "ysd"));
             report.GetDataSource("ysd").Enabled = true;
             report.Show();//显示报表
             report.Dispose();//释放报表资源

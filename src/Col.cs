@@ -27,16 +27,25 @@ namespace GALSALOR
             BuyNo.Text = BuNo;
             InvName.Text = IvnCom;
             GoDate.Text = PurDate;
-            SqlParameter[] parameters = { new SqlParameter("@Sid", SqlDbType.Int) { Value = sid } };
-            ds = DbHelper.Query("SELECT * FROM V_Bu_BuyId WHERE Sid=@Sid", parameters);
-            ds.Tables[0].TableName = "shdid";
+            ds = SlipData(sid, BuNo, "shd");
             BeName.Text = ds.Tables[0].Rows[0]["BeName"].ToString();
-            SqlParameter[] dtl = { new SqlParameter("@BuyNo", SqlDbType.VarChar) { Value = BuNo } };
-            DataTable lines = DbHelper.Query("SELECT * FROM V_Bu_Buy WHERE BuyNo=@BuyNo", dtl).Tables[0].Copy();
-            lines.TableName = "shd";
-            ds.Tables.Add(lines);
             Dtl.AutoGenerateColumns = false;
-            Dtl.DataSource = lines;
+            Dtl.DataSource = ds.Tables["shd"];
+        }
+
+        /// <summary>
+        /// 单据打印数据：表头 name+"id"（V_Bu_BuyId，按 Sid）与明细 name（V_Bu_Buy，按 BuyNo）
+        /// </summary>
+        internal static DataSet SlipData(int sid, string buyNo, string name)
+        {
+            SqlParameter[] parameters = { new SqlParameter("@Sid", SqlDbType.Int) { Value = sid } };
+            DataSet ds = DbHelper.Query("SELECT * FROM V_Bu_BuyId WHERE Sid=@Sid", parameters);
+            ds.Tables[0].TableName = name + "id";
+            SqlParameter[] dtl = { new SqlParameter("@BuyNo", SqlDbType.VarChar) { Value = buyNo } };
+            DataTable lines = DbHelper.Query("SELECT * FROM V_Bu_Buy WHERE BuyNo=@BuyNo", dtl).Tables[0].Copy();
+            lines.TableName = name;
+            ds.Tables.Add(lines);
+            return ds;
         }
 
         //打印
