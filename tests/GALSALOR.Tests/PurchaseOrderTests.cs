@@ -52,9 +52,7 @@ namespace GALSALOR.Tests
 
         private static void Type(DataGridView grid, int row, string column, string text)
         {
-            grid.CurrentCell = grid.Rows[row].Cells[column];
-            grid.BeginEdit(true);
-            grid.EditingControl.Text = text;
+            Ui.Edit(grid.Rows[row].Cells[column], text);
             grid.EndEdit();
         }
 

@@ -27,9 +27,7 @@ namespace GALSALOR.Tests
         // types into a line cell and presses Enter, as in the grid
         private static void Cell(PurInLibEdit f, string col, string text)
         {
-            f.Dtl.CurrentCell = f.Dtl.CurrentRow.Cells[col];
-            f.Dtl.BeginEdit(true);
-            f.Dtl.EditingControl.Text = text;
+            Ui.Edit(f.Dtl.CurrentRow.Cells[col], text);
             Ui.Call(f, "ProcessCmdKey", new object[] { new Message(), Keys.Enter });
         }
 

@@ -44,9 +44,7 @@ namespace GALSALOR.Tests
         // types into a line cell and ends the edit, as Enter in the grid does
         private static void Type(PurBackEdit f, string col, string text)
         {
-            f.Dtl.CurrentCell = f.Dtl.CurrentRow.Cells[col];
-            f.Dtl.BeginEdit(true);
-            f.Dtl.EditingControl.Text = text;
+            Ui.Edit(f.Dtl.CurrentRow.Cells[col], text);
             f.Dtl.EndEdit();
         }
 
@@ -95,7 +93,6 @@ namespace GALSALOR.Tests
         }
 
         // a table the report preview lists
-        private static DataTable Table(Form preview, string name) { return (DataTable)preview.Controls.Find(name, true).OfType<DataGridView>().First().DataSource; }
 
         private static decimal Qty(string btno) { return Convert.ToDecimal(DbHelper.GetSingle("select Qty from Base_Lot where BtNo='" + btno + "'")); }
 
@@ -207,7 +204,7 @@ namespace GALSALOR.Tests
             string a = Goods(8), b = Goods(20, 30), no = Add(list, a + " 3", b + " 5 1");
             Browse(list, no);
             DataTable thd = null;
-            var seen = Ui.Answer(DialogResult.OK, () => Click(list, "print"), m => thd = Table(m, "thd"));
+            var seen = Ui.Answer(DialogResult.OK, () => Click(list, "print"), m => thd = Ui.Table(m, "thd"));
             Assert.StartsWith("Report\\采购退货单1.frx", seen.Single());
             Assert.Equal(2, thd.Rows.Count);
             Assert.Equal(new[] { "康宁药房", no, "国药控股云南有限公司", b, "5.00", "75.00", "55.00", "B2", "85.0000", "捌拾伍元整" },
@@ -238,7 +235,7 @@ namespace GALSALOR.Tests
             dt.Rows.Add("3", "1003", "板蓝根颗粒", "10g*20袋", "盒", "白云山", "7.50", "1", "7.50", "L3", "2027-01-01", "2025-01-01");
             DataTable xsd = null;
             var seen = Ui.Answer(DialogResult.OK, () => PrintCom.printR("XS001", "1001", "2025-03-01", "1", "G001", "国药控股云南有限公司", dt),
-                m => xsd = Table(m, "xsd"));
+                m => xsd = Ui.Table(m, "xsd"));
             Assert.Contains("销售出库单1.frx", seen.Single());
             Assert.Equal(2, xsd.Rows.Count);
             Assert.Equal(new[] { "康宁药房", "XS001", "13700000001", "昆明市官渡区民航路1号", "1003", "7.50", "20.00", "贰拾元整" },

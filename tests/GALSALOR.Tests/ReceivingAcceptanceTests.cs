@@ -58,9 +58,7 @@ namespace GALSALOR.Tests
         // a quantity typed wrong ("2O") and saved while its cell is still in edit: the save is refused with message
         private static void Mistype(Form edit, DataGridView dtl, string column, string message)
         {
-            dtl.CurrentCell = dtl.Rows[1].Cells[column];
-            dtl.BeginEdit(true);
-            dtl.EditingControl.Text = "2O";
+            Ui.Edit(dtl.Rows[1].Cells[column], "2O");
             var seen = Ui.Answer(DialogResult.OK, () => Ui.Call(edit, "Save_Click", null, null));
             Assert.Contains(seen, s => s.Contains(message));
             Assert.DoesNotContain(seen, s => s.Contains("保存成功！"));
@@ -233,7 +231,7 @@ namespace GALSALOR.Tests
             string no = Order(No(), 5);
             Form f = Open("Accept_V", no);
             DataTable head = null, lines = null;
-            Assert.Contains(Click(f, "print", m => { head = Table(m, "ysdid"); lines = Table(m, "ysd"); }),
+            Assert.Contains(Click(f, "print", m => { head = Ui.Table(m, "ysdid"); lines = Ui.Table(m, "ysd"); }),
                 s => s.StartsWith(System.IO.Directory.GetCurrentDirectory()) && s.Contains("验收单1.frx"));
             Assert.Equal(new object[] { no, "国药控股云南有限公司" }, new[] { head.Rows[0]["BuyNo"], head.Rows[0]["InvName"] });
             Assert.Equal(new[] { 10m, 20m }, lines.Rows.Cast<DataRow>().Select(r => (decimal)r["AccepQty"]).OrderBy(q => q));
@@ -242,6 +240,5 @@ namespace GALSALOR.Tests
             Assert.Empty(Click(f, "print"));
         }
 
-        private static DataTable Table(Form preview, string name) { return (DataTable)preview.Controls.Find(name, true).OfType<DataGridView>().First().DataSource; }
     }
 }

@@ -18,9 +18,7 @@ namespace GALSALOR.Tests
         /// <summary>Types text into a cell of the current row (Edit) and leaves the cell (Type), as a user does.</summary>
         private static void Edit(DataGridView g, string col, string text)
         {
-            g.CurrentCell = g.CurrentRow.Cells[col];
-            g.BeginEdit(true);
-            g.EditingControl.Text = text;
+            Ui.Edit(g.CurrentRow.Cells[col], text);
         }
 
         private static void Type(DataGridView g, string col, string text)

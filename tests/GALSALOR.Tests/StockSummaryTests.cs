@@ -38,9 +38,7 @@ namespace GALSALOR.Tests
         // goods no typed into the last line of AddStockInitial's grid and confirmed, as a user types it; returns the messages seen
         private static List<string> TypeGoods(DataGridView dtl, string no)
         {
-            dtl.CurrentCell = dtl.Rows[dtl.Rows.Count - 1].Cells["GoodsNo"];
-            dtl.BeginEdit(true);
-            dtl.EditingControl.Text = no;
+            Ui.Edit(dtl.Rows[dtl.Rows.Count - 1].Cells["GoodsNo"], no);
             return Ui.Answer(DialogResult.OK, () => dtl.EndEdit());
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using GALSALOR.DAL;
@@ -71,6 +72,24 @@ namespace GALSALOR.Tests
             string s = msg != null ? c.Text + "|" + msg.GetValue(c) : c.Text;
             foreach (Control child in c.Controls) s += "|" + Texts(child);
             return s;
+        }
+
+        /// <summary>
+        /// Starts editing cell and types text into its editing control, as a user types before confirming.
+        /// </summary>
+        public static void Edit(DataGridViewCell cell, string text)
+        {
+            cell.DataGridView.CurrentCell = cell;
+            cell.DataGridView.BeginEdit(true);
+            cell.DataGridView.EditingControl.Text = text;
+        }
+
+        /// <summary>
+        /// The table a report preview (the FastReport stand-in) shows on its page name.
+        /// </summary>
+        public static DataTable Table(Form preview, string name)
+        {
+            return (DataTable)preview.Controls.Find(name, true).OfType<DataGridView>().First().DataSource;
         }
 
         public static DataTable Rows(string sql)
