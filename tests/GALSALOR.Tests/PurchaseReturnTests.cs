@@ -30,10 +30,10 @@ namespace GALSALOR.Tests
 
         private static void Click(Form f, string code) { Ui.Get<ToolStrip>(f, "Btn").Items[code].PerformClick(); }
 
-        // a goods of its own (retail 15, tax 0.13) with stock batches B1, B2 … of these quantities, batch i costing 9+i
+        // a goods of its own, its number never holding a seed goods number such as 1001 (retail 15, tax 0.13) with stock batches B1, B2 … of these quantities, batch i costing 9+i
         private static string Goods(params int[] qty)
         {
-            string no = "T8" + DateTime.Now.ToString("HHmmssff") + (n++ % 10);
+            string no = "T8" + DateTime.Now.ToString("HH'h'mm'm'ss's'ff") + (n++ % 10);
             object g = DbHelper.GetSingle("insert into Base_Goods (GoodsNo, GoodsName, Unit, CostPrice, SalePrice, Tax, CompanyId) values ('" + no + "', '退货药', '盒', 10, 15, 0.13, 1) returning Sid");
             for (int i = 1; i <= qty.Length; i++)
                 DbHelper.ExecuteSql("insert into Base_Lot (CompanyId, StoreId, GoodsId, GoodsNo, LotCode, BtNo, StartDate, EndDate, Qty, CostPrice) values (1, 1, "

@@ -31,7 +31,8 @@ namespace GALSALOR.Tests
             return no;
         }
 
-        private static string No() { return "T6" + DateTime.Now.ToString("HHmmssfff"); }
+        // letters between the time's parts, so that no run of digits holds a seed goods number such as 1001
+        private static string No() { return "T6" + DateTime.Now.ToString("HH'h'mm'm'ss's'fff"); }
 
         // the list form opened from its navigation row, searched by order number
         private Form Open(string nav, string no)
