@@ -60,10 +60,15 @@ namespace GALSALOR
         {
             if (textBox1.Text != "")
             {
+                DataTable staff = Common.ShowStaffNo(textBox1.Text);
+                if (staff.Rows.Count == 0)
+                {
+                    MessageBox.Show("此工号未找到对应员工！", "系统提示", MessageBoxButtons.OK);
+                    return;
+                }
                 stfid = textBox1.Text;
-                // The name comes from the label, so it holds only what an earlier Enter lookup
-                // displayed.
-                stfname = staffname.Text;
+                // The name is looked up for the number now in the box; the first matching row is used.
+                stfname = staff.Rows[0]["StaffName"].ToString();
                 Close();
             }
             else
