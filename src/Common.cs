@@ -735,7 +735,7 @@ namespace GALSALOR
             SqlParameter[] parameters = { new SqlParameter("@LoginName", SqlDbType.VarChar) };
             parameters[0].Value = strWhere ?? "";
             object obj = QuerySingle("SELECT realName FROM V_LoginUser Where LoginName=@LoginName", parameters);
-            return obj.ToString();
+            return Convert.ToString(obj);
         }
         /// <summary>
         /// 显示Dept表的信息
@@ -867,7 +867,7 @@ namespace GALSALOR
             SqlParameter[] parameters = { new SqlParameter("@WinName", SqlDbType.VarChar) };
             parameters[0].Value = winname ?? "";
             object obj = QuerySingle("SELECT FilesPath FROM Sys_Files where WinName=@WinName AND CompanyId=" + GetComId().ToString(), parameters);
-            return obj.ToString();
+            return Convert.ToString(obj);
         }
 
         private static SqlParameter[] QueryNoParameters(string queryNo)
@@ -905,8 +905,12 @@ namespace GALSALOR
         /// <returns></returns>
         public static DataTable ShowStaffNo(string StaffNo)
         {
-            string sql = "SELECT * FROM Base_Staff WHERE workerId=" + StaffNo + " AND CompanyId=" + GetComId().ToString();
-            DataSet ds = DbHelper.Query(sql);
+            string sql = "SELECT * FROM Base_Staff WHERE workerId=@StaffNo AND CompanyId=" + GetComId().ToString();
+            int workerId;
+            SqlParameter[] parameters = { new SqlParameter("@StaffNo", SqlDbType.Int) };
+            // workerId is a number, so text that is not a whole number matches no staff.
+            parameters[0].Value = int.TryParse(StaffNo, out workerId) ? (object)workerId : DBNull.Value;
+            DataSet ds = DbHelper.Query(sql, parameters);
             DataTable tTable = ds.Tables[0];
             return tTable;
         }
