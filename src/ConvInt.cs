@@ -61,6 +61,10 @@ namespace GALSALOR
             {
                 MessageBox.Show("请输入正确的数值！", "系统提示");
             }
+            else if (Convert.ToDecimal(Conv.Text) > Convert.ToDecimal(AssInter.Text))
+            {
+                MessageBox.Show("兑换积分不能大于累计积分！", "系统提示");
+            }
             else
             {
                 // Single quotes are doubled so the card number stays inside its quoted SQL
