@@ -36,7 +36,10 @@ namespace GALSALOR
             }
             else if (e.KeyCode == Keys.Escape)
             {
-                qty = textBox1.Text;
+                if (MetaRegex.IsUint(textBox1.Text))
+                {
+                    qty = textBox1.Text;
+                }
                 Close();
             }
         }
