@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using GALSALOR.DAL;
 
@@ -71,9 +72,9 @@ namespace GALSALOR
 
 		private void Browse()
 		{
-			// The date goes in as the picker's displayed Short-format text, so its layout follows
-			// the current culture. Doubled quotes keep each value as one SQL literal.
-			string cons = Common.GetComId().ToString() + " , '" + this.SoTxt.Text.Trim().Replace("'", "''") + "' ,'" + this.SoDate.Text.Replace("'", "''") + "'";
+			// The date goes in as the picker's value in the unseparated yyyyMMdd layout, which does
+			// not depend on the current culture. Doubled quotes keep each value as one SQL literal.
+			string cons = Common.GetComId().ToString() + " , '" + this.SoTxt.Text.Trim().Replace("'", "''") + "' ,'" + this.SoDate.Value.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'";
 			DataSet dataSet = DbHelper.Query("EXEC P_LibSum " + cons);
 			DataTable dataTable = dataSet.Tables[0];
 			// With no rows, the grid and status line keep the previous search's results; only the
