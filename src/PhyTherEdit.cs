@@ -301,8 +301,12 @@ namespace GALSALOR
 				MessageBox.Show("当前无可保存打印的内容!", "系统提示");
 				return;
 			}
-			// A patid or patno of "0" counts as a non-member. That case is printed and recorded as
-			// a sale, but no balance is deducted and nothing is logged.
+			// A patid or patno of "0", or no member picked, counts as a non-member. That case is
+			// printed and recorded as a sale, but no balance is deducted and nothing is logged.
+			if (string.IsNullOrEmpty(patid))
+			{
+				patid = "0";
+			}
 			if (!(patid != "0") || !(patno != "0"))
 			{
 				PrintRp();
@@ -507,6 +511,10 @@ namespace GALSALOR
 
 		private void toolStripButton1_Click(object sender, EventArgs e)
 		{
+			if (RxDtl.CurrentRow == null)
+			{
+				return;
+			}
 			ChkStaff chkStaff = new ChkStaff();
 			chkStaff.Owner = this;
 			chkStaff.ShowDialog();
