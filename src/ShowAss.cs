@@ -232,6 +232,10 @@ namespace GALSALOR
         {
             // These column names must exist in the table Common.ShowAllAss returns. Keep this list
             // in step with the double-click handler.
+            if (Sdgv.CurrentRow == null)
+            {
+                return;
+            }
             hyid = Sdgv.CurrentRow.Cells["Sid"].Value.ToString();
             hybm = Sdgv.CurrentRow.Cells["AssociatorNo"].Value.ToString();
             hyxm = Sdgv.CurrentRow.Cells["AssociatorName"].Value.ToString();
