@@ -234,6 +234,10 @@ namespace GALSALOR
         {
             // This is the same capture as the double-click handler. StaffId and StaffName must
             // stay in both SELECT lists.
+            if (Sdgv.CurrentRow == null)
+            {
+                return;
+            }
             staffid = Sdgv.CurrentRow.Cells["StaffId"].Value.ToString();
             realName = Sdgv.CurrentRow.Cells["StaffName"].Value.ToString();
             Close();
