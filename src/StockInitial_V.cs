@@ -203,7 +203,12 @@ namespace GALSALOR
 
             if (e.RowIndex > -1)
             {
-                DateTime en = Convert.ToDateTime(Sdgv.Rows[e.RowIndex].Cells["EndDate"].Value);
+                object endVal = Sdgv.Rows[e.RowIndex].Cells["EndDate"].Value;
+                if (endVal == DBNull.Value || (endVal != null && endVal.ToString().Trim() == ""))
+                {
+                    return;
+                }
+                DateTime en = Convert.ToDateTime(endVal);
                 TimeSpan d = en.Subtract(s);
                 if (d.Days < 30)
                 {
