@@ -79,6 +79,10 @@ namespace GALSALOR
         private void SelOk_Click(object sender, EventArgs e)
         {
             DataGridViewRow row = Sdgv.CurrentRow;
+            if (row == null)
+            {
+                return;
+            }
             staffname = row.Cells["AssociatorName"].Value.ToString();
             sex = row.Cells["AssociatorSex"].Value.ToString();
             age = row.Cells["AssociatorAge"].Value.ToString();
