@@ -113,6 +113,15 @@ namespace GALSALOR.Tests
             Ui.Call(form, "skinButton1_Click", null, null);
             Assert.Equal(new[] { "1002", "王强" }, new[] { form.stfid, form.stfname });
             Assert.True(form.IsDisposed);
+            // the button looks the number up itself: text is refused, a number typed without Enter gives its name
+            form = Open<ChkStaff>();
+            box = Ui.Get<TextBox>(form, "textBox1");
+            box.Text = "abc";
+            Assert.Contains(Ui.Answer(DialogResult.OK, () => Ui.Call(form, "skinButton1_Click", null, null)), s => s.Contains("此工号未找到对应员工！"));
+            Assert.False(form.IsDisposed);
+            box.Text = "1002";
+            Ui.Call(form, "skinButton1_Click", null, null);
+            Assert.Equal(new[] { "1002", "王强" }, new[] { form.stfid, form.stfname });
             form = Open<ChkStaff>();
             Ui.Key(form, "textBox1_KeyDown", Ui.Get<TextBox>(form, "textBox1"), Keys.Return);
             Assert.Equal(new[] { "0", "0" }, new[] { form.stfid, form.stfname });

@@ -99,25 +99,28 @@ namespace GALSALOR.Tests
         }
 
         [Fact]
-        public void RechargeAndConvInt_EmptyAmount_IsRefusedWithMessageAndNothingWritten()
+        public void RechargeAndConvInt_EmptyAmountOrMorePointsThanHeld_IsRefusedWithMessageAndNothingWritten()
         {
             Ui.Operator();
             int recharges = Count("Bu_Recharge"), convs = Count("Bu_ConvInter");
+            decimal points = (decimal)Member()["AssInter"];
             Assert.Contains(Run("Recharge", "Rech", ""), s => s.Contains("请输入金额！"));
             Assert.Contains(Run("ConvInt", "Conv", ""), s => s.Contains("请输入兑换的积分！"));
+            Assert.Contains(Run("ConvInt", "Conv", (points + 1).ToString()), s => s.Contains("兑换积分不能大于累计积分！"));
             Assert.Equal(recharges, Count("Bu_Recharge"));
             Assert.Equal(convs, Count("Bu_ConvInter"));
+            Assert.Equal(points, Member()["AssInter"]);
         }
 
         /// <summary>
-        /// Opens the physiotherapy desk, picks the patient in ShowGma with pick, searches each code and adds the
-        /// item found with staff 1002, then saves and prints; returns the texts of the windows seen on saving.
+        /// Opens the physiotherapy desk, picks the patient in ShowGma with pick (none when null), searches each code and
+        /// adds the item found with staff 1002, then saves and prints; returns the texts of the windows seen on saving.
         /// </summary>
         private static List<string> Desk(Action<Form> pick, DialogResult answer, params string[] codes)
         {
             PhyTherEdit form = new PhyTherEdit();
             form.Show();
-            Ui.Answer(DialogResult.OK, () => Ui.Call(form, "skinButton1_Click", null, null), pick);
+            if (pick != null) Ui.Answer(DialogResult.OK, () => Ui.Call(form, "skinButton1_Click", null, null), pick);
             DataGridView goods = Ui.Get<DataGridView>(form, "Goods");
             ToolStripTextBox so = Ui.Get<ToolStripTextBox>(form, "SoTxt");
             foreach (string code in codes)
@@ -188,6 +191,9 @@ namespace GALSALOR.Tests
             Desk(f => Ui.Call(f, "WalkIn_Click", null, null), DialogResult.OK, "zjll", "tnam");
             AssertSale("0", "");
             Assert.Equal(0, Last("Bu_SaleId")["BuyId"]);
+            // with no member picked at all the sale is a walk-in one too
+            Desk(null, DialogResult.OK, "zjll", "tnam");
+            Assert.Equal(new object[] { 0, 140m }, new[] { Last("Bu_SaleId")["BuyId"], Last("Bu_SaleId")["SaleMoney"] });
             Assert.Equal(before["AssEndMoney"], Member()["AssEndMoney"]);
             Assert.Equal(recharges, Count("Bu_Recharge"));
             Assert.Equal(sms, Outbox().Length);
