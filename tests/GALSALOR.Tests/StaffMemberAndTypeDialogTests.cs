@@ -9,7 +9,7 @@ using Xunit;
 
 namespace GALSALOR.Tests
 {
-    public class FirstDialogTests
+    public class StaffMemberAndTypeDialogTests
     {
         private static T Open<T>() where T : Form, new()
         {
