@@ -217,7 +217,7 @@ namespace GALSALOR.Tests
             PurBack_V list = List();
             string a = Goods(8);
             Browse(list, Add(list, a + " 3"));
-            string file = Path.Combine(Path.GetTempPath(), "galsalor_i8.xls");
+            string file = Path.Combine(Path.GetTempPath(), "galsalor_returns.xls");
             File.Delete(file);
             Assert.Contains(Ui.Answer(DialogResult.OK, () => Click(list, "down"), Ui.SaveAs(file)), s => s.Contains("导出数据成功！"));
             IRow row = WorkbookFactory.Create(file).GetSheetAt(0).GetRow(1);

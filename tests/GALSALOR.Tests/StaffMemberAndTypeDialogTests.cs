@@ -133,7 +133,7 @@ namespace GALSALOR.Tests
             ShowAss form = Open<ShowAss>();
             foreach (string ext in new[] { ".xls", ".xlsx" })
             {
-                string file = Path.Combine(Path.GetTempPath(), "galsalor_i4" + ext);
+                string file = Path.Combine(Path.GetTempPath(), "galsalor_members" + ext);
                 File.Delete(file);
                 var seen = Ui.Answer(DialogResult.OK, () => ExpFile.ExpExcel(Ui.Get<DataGridView>(form, "Sdgv")), Ui.SaveAs(file));
                 Assert.Contains(seen, s => s.Contains("导出数据成功！"));

@@ -11,7 +11,7 @@ using Xunit;
 namespace GALSALOR.Tests
 {
     /// <summary>
-    /// Issue 9: stock summary (LibSum_V) and opening stock (StockInitial_V, AddStockInitial, OvLib, Winatt).
+    /// Stock summary (LibSum_V) and opening stock (StockInitial_V, AddStockInitial, OvLib, Winatt).
     /// Each test works on goods of its own, so stock from other tests does not show.
     /// </summary>
     public class StockSummaryTests
