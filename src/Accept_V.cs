@@ -250,9 +250,9 @@ namespace GALSALOR
             if (ShowId.CurrentRow.Cells["Status"].Value.ToString().Trim() == "已验收" && ShowId.CurrentRow.Cells["AccName"].Value.ToString().Trim() != "")
             {
                 string aa = System.DateTime.Now.ToString("yyMMddHHmmssffffff");
-                int num = DbHelper.ExecuteSql("UPDATE Bu_BuyId SET Status=6 WHERE BuyNo ='" + SqlText(ShowId.CurrentRow.Cells["BuyNo"].Value.ToString()) + "'");
-                object obj = DbHelper.GetSingle("update  Bu_Buy Set Other3= '" + aa + "' WHere BuyNo='" + SqlText(ShowId.CurrentRow.Cells["BuyNo"].Value.ToString()) + "'");//验收收货数据联动
-                object Obj = DbHelper.GetSingle("EXEC GspAvgCost '" + SqlText(ShowId.CurrentRow.Cells["BuyNo"].Value.ToString()) + "'");
+                DbHelper.ExecuteSql("UPDATE Bu_BuyId SET Status=6 WHERE BuyNo ='" + SqlText(ShowId.CurrentRow.Cells["BuyNo"].Value.ToString()) + "'");
+                DbHelper.GetSingle("update  Bu_Buy Set Other3= '" + aa + "' WHere BuyNo='" + SqlText(ShowId.CurrentRow.Cells["BuyNo"].Value.ToString()) + "'");//验收收货数据联动
+                DbHelper.GetSingle("EXEC GspAvgCost '" + SqlText(ShowId.CurrentRow.Cells["BuyNo"].Value.ToString()) + "'");
                 MessageBox.Show("验收入库完成！", "系统提示", MessageBoxButtons.OK);
                 Browse();
             }
@@ -309,7 +309,7 @@ namespace GALSALOR
                     int num = DbHelper.ExecuteSql("UPDATE Bu_BuyId SET OkFlag2='" + SqlText(Common.LoginUser) + "',Other3='" + System.DateTime.Now.ToString("yyyy-MM-dd") + "',Status=5 WHERE BuyNo ='" + SqlText(ShowId.CurrentRow.Cells["BuyNo"].Value.ToString()) + "'");
                     if (num > 0)
                     {
-                        object obj = Common.InsertLog("验收", "收货单转验收单", "");
+                        Common.InsertLog("验收", "收货单转验收单", "");
                         MessageBox.Show("验收成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         Browse();
                     }

@@ -102,7 +102,6 @@ namespace GALSALOR
         {
             decimal costmoney = 0;
             decimal salemoney = 0;
-            decimal paymoney = 0;
             // This is checked before blank rows are removed, so a sheet that holds only blank rows
             // still saves a header with zero totals.
             if (this.Dtl.Rows.Count > 0)

@@ -81,19 +81,19 @@ namespace GALSALOR
                 // minutes.
                 str += "VALUES (" + Common.GetComId() + ",'" + associatorNo + "'," + oldInter.ToString(CultureInfo.InvariantCulture) + "," + conv.ToString(CultureInfo.InvariantCulture) + ",'" + Common.LoginUser + "', '" + Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd HH:mm")) + "',2)";
                 // The history row is inserted before the balance update.
-                object obj = DbHelper.GetSingle(str);
+                DbHelper.GetSingle(str);
                 // Positive amounts subtract from the balance and negative ones add their absolute
                 // value. For example, 50 takes AssInter from 200 to 150, and -30 takes it from 200
                 // to 230. Zero goes down the subtract branch and leaves the balance unchanged.
                 if (conv >= 0)
                 {
                     string strDelAssInter = "UPDATE Base_Associator SET AssInter=AssInter-" + conv.ToString(CultureInfo.InvariantCulture) + " WHERE CompanyId=" + Common.GetComId() + " AND AssociatorNo='" + associatorNo + "'";
-                    object obj4 = DbHelper.GetSingle(strDelAssInter);
+                    DbHelper.GetSingle(strDelAssInter);
                 }
                 else
                 {
                     string strAssInter = "UPDATE Base_Associator SET AssInter=AssInter+" + (conv * -1).ToString(CultureInfo.InvariantCulture) + " WHERE CompanyId=" + Common.GetComId() + " AND AssociatorNo='" + associatorNo + "'";
-                    object obj4 = DbHelper.GetSingle(strAssInter);
+                    DbHelper.GetSingle(strAssInter);
                 }
 
                 MessageBox.Show("兑换成功！", "系统提示");

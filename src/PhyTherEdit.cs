@@ -347,7 +347,7 @@ namespace GALSALOR
 			// Values are parsed to numbers first, so only digits reach the SQL. Invariant culture
 			// keeps "." as the decimal mark: 120.50 is written as "120.50", never "120,50".
 			string sSql = "UPDATE Base_Associator SET AssEndMoney=AssEndMoney-" + moneyValue.ToString(CultureInfo.InvariantCulture) + ",Freq=Freq-" + freqValue.ToString(CultureInfo.InvariantCulture) + " WHERE Sid=" + patidValue.ToString(CultureInfo.InvariantCulture);
-			object single = DbHelper.GetSingle(sSql);
+			DbHelper.GetSingle(sSql);
 		}
 
 		private void Restart()
@@ -430,7 +430,7 @@ namespace GALSALOR
 			}
 			decimal chongzhiValue = Convert.ToDecimal(chongzhi);
 			string sSql = "INSERT INTO Bu_Recharge (CompanyId, AssociatorNo, OldMoney, AddMoney, AddName, AddDate, ConvType)\r\n                        VALUES (" + Common.GetComId() + ",'" + (this.patno ?? "").Replace("'", "''") + "',0," + chongzhiValue.ToString(CultureInfo.InvariantCulture) + ",'" + (Convert.ToString(Common.LoginUser) ?? "").Replace("'", "''") + "', '" + Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd HH:mm")) + "',3)";
-			object single = DbHelper.GetSingle(sSql);
+			DbHelper.GetSingle(sSql);
 		}
 
 		private void PrintRp()

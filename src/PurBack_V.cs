@@ -314,9 +314,9 @@ namespace GALSALOR
                 {
 
                     //审核完成更新成本
-                    object costSingle = DbHelper.GetSingle("EXEC AvgCost '" + ShowId.CurrentRow.Cells["BuyNo"].Value.ToString().Replace("'", "''") + "'");
+                    DbHelper.GetSingle("EXEC AvgCost '" + ShowId.CurrentRow.Cells["BuyNo"].Value.ToString().Replace("'", "''") + "'");
 
-                    object log = Common.InsertLog("审核", "采购退货", "");
+                    Common.InsertLog("审核", "采购退货", "");
                     
                     MessageBox.Show("审核好了！", "提示", MessageBoxButtons.OK);
                     Browse();

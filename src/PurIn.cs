@@ -235,7 +235,7 @@ namespace GALSALOR
                     int Rows = DbHelper.ExecuteSql(sql);
                     if (Rows > 0)
                     {
-                        object log = Common.InsertLog("审核", "采购订单", "");
+                        Common.InsertLog("审核", "采购订单", "");
                         MessageBox.Show("审核好了！", "提示", MessageBoxButtons.OK);
                         Browse();
                     }
@@ -263,7 +263,7 @@ namespace GALSALOR
             if (dr == DialogResult.OK)
             {
                 string sql = "UPDATE Bu_BuyId SET Status=3, OkFlag1='" + SqlText(Common.LoginUser) + "',OkDate='" + DateTime.Now.ToString("yyyy-MM-dd") + "' WHERE Sid=" + Convert.ToInt32(ShowId.CurrentRow.Cells["Sid"].Value);
-                int Rows = DbHelper.ExecuteSql(sql);
+                DbHelper.ExecuteSql(sql);
             }
             else if (dr == DialogResult.Cancel)
             {

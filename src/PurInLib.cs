@@ -256,8 +256,8 @@ namespace GALSALOR
                     {
                         // AvgCost is given the receipt number, not Sid, matching the WHERE clause
                         // of the update above.
-                        object O = DbHelper.GetSingle("EXEC AvgCost '" + SqlText(ShowId.CurrentRow.Cells["BuyNo"].Value.ToString()) + "'");
-                        object Log = Common.InsertLog("审核", "采购入库", "");
+                        DbHelper.GetSingle("EXEC AvgCost '" + SqlText(ShowId.CurrentRow.Cells["BuyNo"].Value.ToString()) + "'");
+                        Common.InsertLog("审核", "采购入库", "");
                         MessageBox.Show("审核好了！", "提示", MessageBoxButtons.OK);
                         // Re-running the search reloads the grid, so the approved receipt shows
                         // its new status and approver.
@@ -285,7 +285,7 @@ namespace GALSALOR
             if (dr == DialogResult.OK)
             {
                 // Voiding sets status 3 and keys on Sid, unlike approval, which keys on BuyNo.
-                int i = DbHelper.ExecuteSql("UPDATE Bu_BuyLibId SET Status=3, OkFlag1='" + SqlText(Common.LoginUser) + "',OkDate='" + System.DateTime.Now.ToString("yyyy-MM-dd") + "' WHERE Sid=" + Convert.ToInt32(ShowId.CurrentRow.Cells["Sid"].Value).ToString());
+                DbHelper.ExecuteSql("UPDATE Bu_BuyLibId SET Status=3, OkFlag1='" + SqlText(Common.LoginUser) + "',OkDate='" + System.DateTime.Now.ToString("yyyy-MM-dd") + "' WHERE Sid=" + Convert.ToInt32(ShowId.CurrentRow.Cells["Sid"].Value).ToString());
             }
         }
         private void showid(string strWhere)

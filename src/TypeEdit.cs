@@ -66,7 +66,7 @@ namespace GALSALOR
             }
             else
             {
-                object single = DbHelper.GetSingle("Update Base_Type Set Tyname='" + SqlText(this.Tyname.Text) + "',Tyty='" + SqlText(this.Tyty.Text, "0") + "',Other1='" + SqlText(this.Other1.Text) + "',Other2='" + SqlText(this.Other2.Text) + "',CompanyId='" + SqlText(this.com.Text, "0") + "',BuType='" + SqlText(this.BuType.Text, "0") + "' Where Tyid='" + SqlText(this.Id.Text) + "'");
+                DbHelper.GetSingle("Update Base_Type Set Tyname='" + SqlText(this.Tyname.Text) + "',Tyty='" + SqlText(this.Tyty.Text, "0") + "',Other1='" + SqlText(this.Other1.Text) + "',Other2='" + SqlText(this.Other2.Text) + "',CompanyId='" + SqlText(this.com.Text, "0") + "',BuType='" + SqlText(this.BuType.Text, "0") + "' Where Tyid='" + SqlText(this.Id.Text) + "'");
                 MessageBox.Show("保存成功！", "系统提示", MessageBoxButtons.OK);
                 this.Close();
             }
