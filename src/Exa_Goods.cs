@@ -337,7 +337,7 @@ namespace GALSALOR
                
                 // The duplicate-number check runs only when adding and is scoped to the current
                 // company. Updates skip it.
-                if (bll_goods.ExistsNo(this.GoodsNo.Text.ToString(),Common.GetComId()))
+                if (bll_goods.ExistsNo(this.GoodsNo.Text,Common.GetComId()))
                 {
                     MessageBox.Show("对不起，此商品编号已经存在。", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
@@ -347,7 +347,7 @@ namespace GALSALOR
                     // This runs only after Add. Single quotes are doubled so the number stays
                     // inside the SQL string literal.
                     object n = GALSALOR.DAL.DbHelper.GetSingle("EXEC UpSocode 'Goods','" + GoodsNo.Text.Replace("'", "''") + "'");
-                    Common.InsertLog("新增商品信息保存", this.Text.ToString(), "");
+                    Common.InsertLog("新增商品信息保存", this.Text, "");
                     MessageBox.Show("保存成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
@@ -358,7 +358,7 @@ namespace GALSALOR
                 model_goods.GoodsUpDate = DateTime.Now;
                 model_goods.Sid =Spid;
                 bll_goods.Update(model_goods);
-                Common.InsertLog("修改商品信息保存", this.Text.ToString(), "");
+                Common.InsertLog("修改商品信息保存", this.Text, "");
                 MessageBox.Show("保存成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
 

@@ -307,7 +307,7 @@ namespace GALSALOR
 			{
 				patid = "0";
 			}
-			if (!(patid != "0") || !(patno != "0"))
+			if (patid == "0" || patno == "0")
 			{
 				PrintRp();
 				insXS();
@@ -382,38 +382,38 @@ namespace GALSALOR
 			BLL.Bu_Sale bu_Sale = new BLL.Bu_Sale();
 			Model.Bu_Sale bu_Sale2 = new Model.Bu_Sale();
 			bu_SaleId2.SaleNo = DiagNo.Text;
-			bu_SaleId2.SaleInId = new int?((int)Convert.ToInt16(Common.UserInfo().Rows[0]["deptId"]));
-			bu_SaleId2.BuyId = new int?(Convert.ToInt32(patid));
+			bu_SaleId2.SaleInId = Convert.ToInt16(Common.UserInfo().Rows[0]["deptId"]);
+			bu_SaleId2.BuyId = Convert.ToInt32(patid);
 			bu_SaleId2.BuyCode = patno;
 			bu_SaleId2.BuyName = PatName.Text;
 			// The string round trip drops the time, so AddDate holds the date only.
-			bu_SaleId2.AddDate = new DateTime?(Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd")));
+			bu_SaleId2.AddDate = Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd"));
 			bu_SaleId2.AddName = Common.LoginUser;
-			bu_SaleId2.CompanyId = new int?(Common.GetComId());
-			bu_SaleId2.SaleType = new int?(4);
+			bu_SaleId2.CompanyId = Common.GetComId();
+			bu_SaleId2.SaleType = 4;
 			decimal num = 0m;
 			decimal num2 = 0m;
 			for (int i = 0; i < RxDtl.RowCount; i++)
 			{
 				bu_Sale2.SaleNo = DiagNo.Text;
-				bu_Sale2.GoodsSid = new int?(Convert.ToInt32(RxDtl.Rows[i].Cells["GoodsId"].Value));
+				bu_Sale2.GoodsSid = Convert.ToInt32(RxDtl.Rows[i].Cells["GoodsId"].Value);
 				bu_Sale2.GoodsNo = RxDtl.Rows[i].Cells["GoodsNo"].Value.ToString();
 				bu_Sale2.GoodsName = RxDtl.Rows[i].Cells["GoodsName"].Value.ToString();
 				bu_Sale2.GoodsType = RxDtl.Rows[i].Cells["Sepc"].Value.ToString();
-				bu_Sale2.Price = new decimal?(Convert.ToDecimal(RxDtl.Rows[i].Cells["Price"].Value));
-				bu_Sale2.SaleMoney = new decimal?(Convert.ToDecimal(RxDtl.Rows[i].Cells["SaleMoney"].Value));
-				bu_Sale2.Nunber = new decimal?(Convert.ToDecimal(RxDtl.Rows[i].Cells["Qty"].Value));
-				bu_Sale2.CostPrice = new decimal?(Common.ShowCostPrice(Convert.ToInt32(RxDtl.Rows[i].Cells["GoodsId"].Value)));
-				bu_Sale2.GoodsTax = new decimal?(Common.ShowSaleTax(Convert.ToInt32(RxDtl.Rows[i].Cells["GoodsId"].Value)));
+				bu_Sale2.Price = Convert.ToDecimal(RxDtl.Rows[i].Cells["Price"].Value);
+				bu_Sale2.SaleMoney = Convert.ToDecimal(RxDtl.Rows[i].Cells["SaleMoney"].Value);
+				bu_Sale2.Nunber = Convert.ToDecimal(RxDtl.Rows[i].Cells["Qty"].Value);
+				bu_Sale2.CostPrice = Common.ShowCostPrice(Convert.ToInt32(RxDtl.Rows[i].Cells["GoodsId"].Value));
+				bu_Sale2.GoodsTax = Common.ShowSaleTax(Convert.ToInt32(RxDtl.Rows[i].Cells["GoodsId"].Value));
 				// SaleName receives the staff id, not the staff name.
 				bu_Sale2.SaleName = RxDtl.Rows[i].Cells["staffid"].Value.ToString();
-				bu_Sale2.CostMoney = new decimal?(Common.ShowCostPrice(Convert.ToInt32(RxDtl.Rows[i].Cells["GoodsId"].Value)));
+				bu_Sale2.CostMoney = Common.ShowCostPrice(Convert.ToInt32(RxDtl.Rows[i].Cells["GoodsId"].Value));
 				num += Common.ShowCostPrice(Convert.ToInt32(RxDtl.Rows[i].Cells["GoodsId"].Value));
 				num2 += Convert.ToDecimal(RxDtl.Rows[i].Cells["SaleMoney"].Value);
 				bu_Sale.Add(bu_Sale2);
 			}
-			bu_SaleId2.SaleMoney = new decimal?(num2);
-			bu_SaleId2.CostMoney = new decimal?(num);
+			bu_SaleId2.SaleMoney = num2;
+			bu_SaleId2.CostMoney = num;
 			bu_SaleId.Add(bu_SaleId2);
 		}
 
