@@ -422,8 +422,10 @@ namespace GALSALOR
         private void showmx()
         {
             DataSet ds = new DataSet();
-            ds = DbHelper.Query("SELECT * FROM V_Bu_Buy WHERE BuyNo='" + SqlText(ShowId.CurrentRow.Cells["BuyNo"].Value?.ToString()) + "'");
+            ds = DbHelper.Query("SELECT * FROM V_Bu_Buy WHERE BuyNo='" + SqlText(ShowId.CurrentRow?.Cells["BuyNo"].Value?.ToString()) + "'");
             DataTable table = ds.Tables[0];
+            // The grid is emptied first: the loop below binds it only when the document has lines.
+            ShowDtl.DataSource = null;
             foreach (DataRow dr in table.Rows)
             {
                 ShowDtl.Columns["GoodsNo"].DataPropertyName = "GoodsNo";

@@ -386,9 +386,11 @@ namespace GALSALOR
         //明细
         private void showmx()
         {
-            string strSql = "SELECT * FROM V_Bu_Buy WHERE BuyNo='" + Convert.ToString(ShowId.CurrentRow.Cells["BuyNo"].Value).Replace("'", "''") + "'";
+            string strSql = "SELECT * FROM V_Bu_Buy WHERE BuyNo='" + Convert.ToString(ShowId.CurrentRow?.Cells["BuyNo"].Value).Replace("'", "''") + "'";
             DataSet ds = DbHelper.Query(strSql);
             DataTable dt = ds.Tables[0];
+            // The grid is emptied first: the loop below binds it only when the document has lines.
+            ShowDtl.DataSource = null;
             foreach (DataRow dr in dt.Rows)
             {
                 ShowDtl.Columns["GoodsNo"].DataPropertyName = "GoodsNo";

@@ -307,6 +307,11 @@ namespace GALSALOR
         #region 审核
         private void Audit()
         {
+            if (ShowId.CurrentRow == null)
+            {
+                MessageBox.Show("请选定单据后操作！", "提示");
+                return;
+            }
             if (ShowId.CurrentRow.Cells["Status"].Value.ToString().Trim() == "草稿")
             {
                 int buy = DbHelper.ExecuteSql("UPDATE Bu_BuyLibId SET OkFlag1='" + Convert.ToString(Common.LoginUser).Replace("'", "''") + "',OkDate='" + DateTime.Now.ToString("yyyy-MM-dd") + "',Status=2 WHERE BuyNo ='" + ShowId.CurrentRow.Cells["BuyNo"].Value.ToString().Replace("'", "''") + "'");
@@ -423,9 +428,11 @@ namespace GALSALOR
         #region 加载明细語句
         private void shomx()
         {
-            DataSet dt = DbHelper.Query("SELECT * FROM V_Bu_BuyLib WHERE BuyNo='" + Convert.ToString(ShowId.CurrentRow.Cells["BuyNo"].Value).Replace("'", "''") + "'");
+            DataSet dt = DbHelper.Query("SELECT * FROM V_Bu_BuyLib WHERE BuyNo='" + Convert.ToString(ShowId.CurrentRow?.Cells["BuyNo"].Value).Replace("'", "''") + "'");
             DataTable aa = dt.Tables[0];
 
+            // The grid is emptied first: the loop below binds it only when the document has lines.
+            ShowDtl.DataSource = null;
             foreach (DataRow row in aa.Rows)
             {
                 ShowDtl.Columns["GoodsNo"].DataPropertyName = "GoodsNo";

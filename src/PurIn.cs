@@ -120,6 +120,11 @@ namespace GALSALOR
         #region 编辑
         private void Edit()
         {
+            if (ShowId.CurrentRow == null)
+            {
+                MessageBox.Show("请选定单据后操作！", "提示");
+                return;
+            }
             if (ShowId.CurrentRow.Cells["Status"].Value.ToString() != "草稿")
             {
                 MessageBox.Show("此单不是草稿状态，无法编辑！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Stop);
@@ -332,8 +337,10 @@ namespace GALSALOR
         #region 加载明细
         private void shomx()
         {
-            DataSet ds = DbHelper.Query(@"SELECT * FROM V_Bu_Buy WHERE BuyNo='" + SqlText(Convert.ToString(ShowId.CurrentRow.Cells["BuyNo"].Value)) + "'");
+            DataSet ds = DbHelper.Query(@"SELECT * FROM V_Bu_Buy WHERE BuyNo='" + SqlText(Convert.ToString(ShowId.CurrentRow?.Cells["BuyNo"].Value)) + "'");
             DataTable Tab = ds.Tables[0];
+            // The grid is emptied first: the loop below binds it only when the document has lines.
+            ShowDtl.DataSource = null;
             foreach (DataRow dr in Tab.Rows)
             {
                 ShowDtl.Columns["GoodsNo"].DataPropertyName = "GoodsNo";

@@ -357,12 +357,14 @@ namespace GALSALOR
         }
         private void showMx()
         {
-            // A null receipt number becomes an empty string, so the query runs and matches nothing
-            // rather than failing.
-            DataSet ds = DbHelper.Query("SELECT * FROM V_Bu_BuyLib WHERE BuyNo='" + SqlText(ShowId.CurrentRow.Cells["BuyNo"].Value?.ToString()) + "'");
+            // No current row (a header click on an empty list) or a null receipt number gives an
+            // empty string, so the query runs and matches nothing rather than failing.
+            DataSet ds = DbHelper.Query("SELECT * FROM V_Bu_BuyLib WHERE BuyNo='" + SqlText(ShowId.CurrentRow?.Cells["BuyNo"].Value?.ToString()) + "'");
 
 
             DataTable dtList1 = ds.Tables[0];
+            // The grid is emptied first: the loop below binds it only when the document has lines.
+            this.ShowDtl.DataSource = null;
             foreach (DataRow dr in dtList1.Rows)
             {
 
