@@ -102,20 +102,10 @@ namespace GALSALOR
         {
             decimal costmoney = 0;
             decimal salemoney = 0;
-            // This is checked before blank rows are removed, so a sheet that holds only blank rows
-            // still saves a header with zero totals.
             if (this.Dtl.Rows.Count > 0)
             {
                 GALSALOR.BLL.Bu_CheckId BuCheckidDB = new GALSALOR.BLL.Bu_CheckId();
                 GALSALOR.BLL.Bu_Check BuCheckdtlDB = new GALSALOR.BLL.Bu_Check();
-
-                // An earlier sheet with the same number is deleted, header and lines, so saving
-                // again replaces it instead of adding duplicate rows.
-                if (BuCheckidDB.ExistsNo(this.AdjNo.Text) || BuCheckdtlDB.ExistsNo(this.AdjNo.Text))
-                {
-                    BuCheckidDB.DeleteNo(this.AdjNo.Text);
-                    BuCheckdtlDB.DeleteNo(this.AdjNo.Text);
-                }
 
                 for (int i = 0; i < Dtl.Rows.Count; i++)
                 {
@@ -132,6 +122,19 @@ namespace GALSALOR
                         // back to check the row that moved into this slot.
                         i--;
                     }
+                }
+                if (Dtl.Rows.Count < 1)
+                {
+                    MessageBox.Show("当前没有内容保存！", "系统提示");
+                    Dtl.Rows.Add();
+                    return;
+                }
+                // An earlier sheet with the same number is deleted, header and lines, so saving
+                // again replaces it instead of adding duplicate rows.
+                if (BuCheckidDB.ExistsNo(this.AdjNo.Text) || BuCheckdtlDB.ExistsNo(this.AdjNo.Text))
+                {
+                    BuCheckidDB.DeleteNo(this.AdjNo.Text);
+                    BuCheckdtlDB.DeleteNo(this.AdjNo.Text);
                 }
                 Bu_CheckId BuCheckId = new Bu_CheckId();
                 BuCheckId.ChkNo = AdjNo.Text;

@@ -111,13 +111,6 @@ namespace GALSALOR
                 Model.Bu_OvflId Bm = new Model.Bu_OvflId();
                 BLL.Bu_OvflId Esln = new BLL.Bu_OvflId();
                 BLL.Bu_Ovfl invd = new BLL.Bu_Ovfl();
-                // Saving replaces an earlier slip with this number. Header and lines are both
-                // deleted when either one exists, so a second save never adds a second copy.
-                if (Esln.ExistsNo(OvfNo.Text) || invd.ExistsNo(OvfNo.Text))
-                {
-                    Esln.DeleteNo(OvfNo.Text);
-                    invd.DeleteNo(OvfNo.Text);
-                }
                 for (int k = 0; k < this.Dtl.Rows.Count; k++)
                 {
                     // A row with no goods code or no goods name is dropped from the grid before
@@ -131,6 +124,19 @@ namespace GALSALOR
                         // skipped.
                         k--;
                     }
+                }
+                if (this.Dtl.Rows.Count < 1)
+                {
+                    MessageBox.Show("当前没有内容保存！", "系统提示");
+                    this.Dtl.Rows.Add();
+                    return;
+                }
+                // Saving replaces an earlier slip with this number. Header and lines are both
+                // deleted when either one exists, so a second save never adds a second copy.
+                if (Esln.ExistsNo(OvfNo.Text) || invd.ExistsNo(OvfNo.Text))
+                {
+                    Esln.DeleteNo(OvfNo.Text);
+                    invd.DeleteNo(OvfNo.Text);
                 }
                 Bm.OvfNo = OvfNo.Text;
                 Bm.AddName = Common.LoginUser;
@@ -157,7 +163,7 @@ namespace GALSALOR
                     selectedOrderLine.SaleMoney = Convert.ToDecimal(this.Dtl.Rows[i].Cells["SaleMoney"].Value);
                     selectedOrderLine.GoodsTax = Convert.ToDecimal(this.Dtl.Rows[i].Cells["GoodsTax"].Value);
                     selectedOrderLine.GoodsSid = Convert.ToInt32(this.Dtl.Rows[i].Cells["GoodsId"].Value);
-                    selectedOrderLine.LotCode = this.Dtl.Rows[i].Cells["LotCode"].Value.ToString();
+                    selectedOrderLine.LotCode = Convert.ToString(this.Dtl.Rows[i].Cells["LotCode"].Value);
                     selectedOrderLine.StartDate = Convert.ToDateTime(this.Dtl.Rows[i].Cells["StartDate"].Value);
                     selectedOrderLine.EndDate = Convert.ToDateTime(this.Dtl.Rows[i].Cells["EndDate"].Value);
                     // Header totals are the sums of the line amounts. For example, lines of 2 ×

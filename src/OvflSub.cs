@@ -81,16 +81,6 @@ namespace GALSALOR
                 GALSALOR.BLL.Bu_OvflId nlbll = new GALSALOR.BLL.Bu_OvflId();
                 GALSALOR.Model.Bu_Ovfl nsdtl;
                 GALSALOR.BLL.Bu_Ovfl nllbll = new GALSALOR.BLL.Bu_Ovfl();
-                #region 判断单据是否已经存在
-                // If the slip number is already in either the header or the detail table, both are
-                // deleted first, so saving again replaces the whole slip instead of adding
-                // duplicate lines.
-                if (nlbll.ExistsNo(OvfNo.Text) || nllbll.ExistsNo(OvfNo.Text))
-                {
-                    nlbll.DeleteNo(OvfNo.Text);
-                    nllbll.DeleteNo(OvfNo.Text);
-                }
-                #endregion
                 #region 删除明细中的非法数据行即商品编码 商品名称为空的行  
                 for (int j = 0; j < Dtl.Rows.Count; j++)
                 {
@@ -107,6 +97,22 @@ namespace GALSALOR
                         // checked.
                         j--;
                     }
+                }
+                #endregion
+                if (Dtl.Rows.Count < 1)
+                {
+                    MessageBox.Show("当前没有内容保存！", "系统提示");
+                    Dtl.Rows.Add();
+                    return;
+                }
+                #region 判断单据是否已经存在
+                // If the slip number is already in either the header or the detail table, both are
+                // deleted, once rows are left to save, so saving again replaces the whole slip
+                // instead of adding duplicate lines.
+                if (nlbll.ExistsNo(OvfNo.Text) || nllbll.ExistsNo(OvfNo.Text))
+                {
+                    nlbll.DeleteNo(OvfNo.Text);
+                    nllbll.DeleteNo(OvfNo.Text);
                 }
                 #endregion
 
@@ -385,9 +391,9 @@ namespace GALSALOR
 
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
-            // An empty GoodsId converts to 0, which matches nothing here, so the message below is
-            // shown instead of the history.
-            object count = DbHelper.GetSingle("select count(*) from V_InLibList Where Companyid=" + Common.GetComId().ToString() + " And Sid=" + Convert.ToInt32(Dtl.CurrentRow.Cells["GoodsId"].Value).ToString());
+            // An empty GoodsId, or no current row, gives 0, which matches nothing here, so the
+            // message below is shown instead of the history.
+            object count = Dtl.CurrentRow == null ? (object)0 : DbHelper.GetSingle("select count(*) from V_InLibList Where Companyid=" + Common.GetComId().ToString() + " And Sid=" + Convert.ToInt32(Dtl.CurrentRow.Cells["GoodsId"].Value).ToString());
             if (Dtl.Rows.Count > 0 && Convert.ToInt16(count) > 0)
             {
                 History hpur = new History();

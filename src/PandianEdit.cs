@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -215,6 +216,12 @@ namespace GALSALOR
                             // designer's column order (ck is 0, GoodsNo is 1). Inserting or moving
                             // a column ahead of it changes which cell starts the count step.
                             this.PandianDtl.EndEdit();
+                            // A row with no product picked has nothing to count.
+                            if (PandianDtl.CurrentRow.Cells["GoodsName"].Value == null)
+                            {
+                                MessageBox.Show("请先选择商品！");
+                                return false;
+                            }
                             if (PandianDtl.CurrentRow.Cells["ReQty"].Value == null || !Common.NumVol(PandianDtl.CurrentRow.Cells["ReQty"].Value.ToString()))
                             {
                                 MessageBox.Show("请输入正确的数值！");
@@ -287,9 +294,10 @@ namespace GALSALOR
             model.CostMoney = Convert.ToDecimal(this.PandianDtl.CurrentRow.Cells["ReQty"].Value) * Convert.ToDecimal(this.PandianDtl.CurrentRow.Cells["CostPrice"].Value);
             model.SaleMoney = Convert.ToDecimal(this.PandianDtl.CurrentRow.Cells["ReQty"].Value) * Convert.ToDecimal(this.PandianDtl.CurrentRow.Cells["SalePrice"].Value);
             // The header is written only when none exists yet for this number. Later confirmed
-            // rows only append detail lines to it.
+            // rows only add detail lines to it; a product confirmed again replaces its line.
             if (bll.ExistsNo(BuNo.Text))
             {
+                DbHelper.ExecuteSql("delete from Bu_Check where ChkNo=@ChkNo and GoodsSid=@GoodsSid", new SqlParameter("@ChkNo", model.ChkNo), new SqlParameter("@GoodsSid", model.GoodsSid));
                 dll.Add(model);
             }
             else

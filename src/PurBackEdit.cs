@@ -121,26 +121,19 @@ namespace GALSALOR
             OtherMoney = 0;
             decimal CostMoney;
             CostMoney = 0;
-            // This count is taken before blank rows are dropped, so a grid of only blank rows
-            // still deletes any earlier order and saves a header with zero totals.
             if (Dtl.Rows.Count > 0)
             {
                 #region Bu_BuyLibId 头信息
                 Model.Bu_BuyLibId BuBuyInfo = new Model.Bu_BuyLibId();
                 BLL.Bu_BuyLibId BuyInfoBLL = new BLL.Bu_BuyLibId();
                 BLL.Bu_BuyLib BuyDtlBLL = new BLL.Bu_BuyLib();
-                // Saving is a replace: any header or lines already stored under this number are
-                // deleted first, so saving twice does not duplicate lines.
-                if (BuyInfoBLL.ExistsNo(BuNo.Text) || BuyDtlBLL.ExistsNo(BuNo.Text))
-                {
-                    BuyInfoBLL.DeleteNo(BuNo.Text);
-                    BuyDtlBLL.DeleteNo(BuNo.Text);
-                }
                 #endregion
 
                 #region 删除商品名称为空的行
                 // Rows missing a code or a name are dropped, and i is stepped back because removal
-                // shifts the next row into slot i.
+                // shifts the next row into slot i. A kept row whose quantity or price is not a
+                // number, or a grid left with no rows, stops the save before anything stored is
+                // deleted.
                 for (int i = 0; i < Dtl.Rows.Count; i++)
                 {
                     if (Dtl.Rows[i].Cells["GoodsNo"].Value == null || Dtl.Rows[i].Cells["GoodsNo"].Value.ToString() == "" || string.IsNullOrEmpty(Dtl.Rows[i].Cells["GoodsNo"].Value.ToString())
@@ -150,6 +143,17 @@ namespace GALSALOR
                         Dtl.Rows.Remove(row);
                         i--;
                     }
+                    else if (!Common.NumVol(Dtl.Rows[i].Cells["BuyQyt"].Value?.ToString()) || !Common.NumVol(Dtl.Rows[i].Cells["CostPrice"].Value?.ToString()))
+                    {
+                        MessageBox.Show("请输入正确的数值！");
+                        return;
+                    }
+                }
+                if (Dtl.Rows.Count < 1)
+                {
+                    MessageBox.Show("当前没有内容保存！", "系统提示");
+                    Dtl.Rows.Add();
+                    return;
                 }
                 #endregion
 
@@ -165,6 +169,14 @@ namespace GALSALOR
                 BuBuyInfo.InvNo = InvNo.Text;
                 BuBuyInfo.Status = 1;
                 BuBuyInfo.CompanyId = Common.GetComId();
+                // Saving is a replace: any header or lines already stored under this number are
+                // deleted once the rows and header are read, so saving twice does not duplicate
+                // lines and a save that stops keeps the stored return.
+                if (BuyInfoBLL.ExistsNo(BuNo.Text) || BuyDtlBLL.ExistsNo(BuNo.Text))
+                {
+                    BuyInfoBLL.DeleteNo(BuNo.Text);
+                    BuyDtlBLL.DeleteNo(BuNo.Text);
+                }
                 #region Bu_BuyLib 明细信息
                 DateTime time = DateTime.Now;
                 string timestr = time.ToString("yyMMddHHmmssffffff");
@@ -298,9 +310,12 @@ namespace GALSALOR
         }
         private void Exp_Click(object sender, EventArgs e)
         {
-            // This expects InvNo to hold at least three '|'-separated parts.
+            // Only an InvNo of at least three '|'-separated parts shows its third part.
             string[] Iv = InvNo.Text.Split('|');
-            MessageBox.Show(Iv[2].Trim().ToString());
+            if (Iv.Length > 2)
+            {
+                MessageBox.Show(Iv[2].Trim().ToString());
+            }
         }
         private void Dtl_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {

@@ -111,27 +111,32 @@ namespace GALSALOR
                 Model.Bu_BuyId buyid = new Model.Bu_BuyId();
                 BLL.Bu_BuyId buyids = new BLL.Bu_BuyId();
                 BLL.Bu_Buy buys = new BLL.Bu_Buy();
-                // Saving replaces the order. The header and the lines with this number are deleted
-                // first, even when only one of them exists, so a second save does not double the
-                // lines.
-                if (buyids.ExistsNo(BuNo.Text) || buys.ExistsNo(BuNo.Text))
-                {
-                    buyids.DeleteNo(BuNo.Text);
-                    buys.DeleteNo(BuNo.Text);
-                }
                 for (int i = 0; i < Dtl.Rows.Count; i++)
                 {
 
                     // A row is dropped when its code or name is null or empty. Removing it shifts
                     // the later rows up by one, so i steps back to look at the row that moved into
                     // this index. Without that, the row after each removed one would be skipped.
+                    // A kept row whose quantity or price is not a number stops the save before
+                    // anything stored is deleted.
                     if ((Dtl.Rows[i].Cells["GoodsNo"].Value == null || Dtl.Rows[i].Cells["GoodsNo"].Value.ToString() == "" || string.IsNullOrEmpty(Dtl.Rows[i].Cells["GoodsNo"].Value.ToString())) || (Dtl.Rows[i].Cells["GoodsName"].Value == null || Dtl.Rows[i].Cells["GoodsName"].Value.ToString() == "") || string.IsNullOrEmpty(Dtl.Rows[i].Cells["GoodsName"].Value.ToString()))
                     {
                         DataGridViewRow row = Dtl.Rows[i];
                         Dtl.Rows.Remove(row);
                         i--;
                     }
+                    else if (!Common.NumVol(Dtl.Rows[i].Cells["BuyQyt"].Value?.ToString()) || !Common.NumVol(Dtl.Rows[i].Cells["CostPrice"].Value?.ToString()))
+                    {
+                        MessageBox.Show("请输入正确的数值！");
+                        return;
+                    }
 
+                }
+                if (Dtl.Rows.Count < 1)
+                {
+                    MessageBox.Show("当前没有内容保存！", "系统提示");
+                    Dtl.Rows.Add();
+                    return;
                 }
 
                 buyid.BuyNo = BuNo.Text;
@@ -146,6 +151,15 @@ namespace GALSALOR
                 buyid.InvNo = InvNo.Text;
                 buyid.Status = 1;
                 buyid.CompanyId = Common.GetComId();
+                // Saving replaces the order. The header and the lines with this number are deleted,
+                // even when only one of them exists, so a second save does not double the lines.
+                // This comes after the rows and header are read, so a save that stops keeps the
+                // stored order.
+                if (buyids.ExistsNo(BuNo.Text) || buys.ExistsNo(BuNo.Text))
+                {
+                    buyids.DeleteNo(BuNo.Text);
+                    buys.DeleteNo(BuNo.Text);
+                }
 
                 Model.Bu_Buy buy = new Model.Bu_Buy();
                 // Only rows that passed the cleanup above get here. One Bu_Buy instance is filled

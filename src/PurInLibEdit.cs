@@ -104,11 +104,6 @@ namespace GALSALOR
                 Model.Bu_BuyLibId bll = new Model.Bu_BuyLibId();
                 BLL.Bu_BuyLibId bllbll = new BLL.Bu_BuyLibId();
                 BLL.Bu_BuyLib bllb = new BLL.Bu_BuyLib();
-                if (bllbll.ExistsNo(BuNo.Text) || bllb.ExistsNo(BuNo.Text))
-                {
-                    bllbll.DeleteNo(BuNo.Text);
-                    bllb.DeleteNo(BuNo.Text);
-                }
                 for(int i=0;i<Dtl.Rows.Count;i++)
                 {
                     if (Dtl.Rows[i].Cells["GoodsNo"].Value == null || Dtl.Rows[i].Cells["GoodsNo"].Value.ToString() == "" || string.IsNullOrEmpty(Dtl.Rows[i].Cells["GoodsNo"].Value.ToString()) || Dtl.Rows[i].Cells["GoodsName"].Value == null || Dtl.Rows[i].Cells["GoodsName"].Value.ToString() == "" || string.IsNullOrEmpty(Dtl.Rows[i].Cells["GoodsName"].Value.ToString()))
@@ -117,7 +112,18 @@ namespace GALSALOR
                         Dtl.Rows.Remove(dgr);
                         i--;
                     } 
+                    else if (!Common.NumVol(Dtl.Rows[i].Cells["BuyQyt"].Value?.ToString()) || !Common.NumVol(Dtl.Rows[i].Cells["CostPrice"].Value?.ToString()))
+                    {
+                        MessageBox.Show("请输入正确的数值！");
+                        return;
+                    }
                     
+                }
+                if (Dtl.Rows.Count < 1)
+                {
+                    MessageBox.Show("当前没有内容保存！", "系统提示");
+                    Dtl.Rows.Add();
+                    return;
                 }
                 
                 bll.BuyNo = BuNo.Text;
@@ -131,6 +137,13 @@ namespace GALSALOR
                 bll.InvNo = InvNo.Text;
                 bll.Status = 1;
                 bll.CompanyId = Common.GetComId();
+                // The receipt stored under this number is replaced only once the rows and header
+                // are read, so a save that stops keeps it.
+                if (bllbll.ExistsNo(BuNo.Text) || bllb.ExistsNo(BuNo.Text))
+                {
+                    bllbll.DeleteNo(BuNo.Text);
+                    bllb.DeleteNo(BuNo.Text);
+                }
                 string otherx = DbHelper.GetSingle("select next value for Seq_Base_Lot").ToString();
                 
                 for (int j = 0; j < Dtl.Rows.Count; j++)
