@@ -116,7 +116,7 @@ namespace GALSALOR.Tests
         }
 
         [Fact]
-        public void Edit_DraftQuantityChangedAndSaved_TotalsFollow_NonDraftRefused()
+        public void Edit_DraftQuantityChangedAndSaved_TotalsFollow_BadPriceOrNoLinesKeepTheStoredOrder_NonDraftRefused()
         {
             Order("T5ED1", 1, 1, "1002", 2, "2024-04-01");
             Order("T5ED2", 2, 1, "1002", 2, "2024-04-01");
@@ -133,6 +133,17 @@ namespace GALSALOR.Tests
             DataTable lines = Ui.Rows("select * from Bu_Buy where BuyNo='T5ED1'");
             Assert.Equal(1, lines.Rows.Count);
             Assert.Equal(5m, Convert.ToDecimal(lines.Rows[0]["BuyQyt"]));
+            Click(list, "edit");
+            edit = Application.OpenForms.OfType<PurInEdit>().Last();
+            Type(edit.Dtl, 0, "GoodsNo", "1002");
+            Ui.Answer(DialogResult.OK, () => Type(edit.Dtl, 0, "CostPrice", "x"));
+            Assert.Contains(Ui.Answer(DialogResult.Yes, () => Ui.Call(edit, "Save_Click", null, null)), s => s.Contains("请输入正确的数值！"));
+            edit.Dtl.Rows[0].Cells["ck"].Value = true;
+            Ui.Call(edit, "DelDtl_Click", null, null);
+            Assert.Contains(Ui.Answer(DialogResult.Yes, () => Ui.Call(edit, "Save_Click", null, null)), s => s.Contains("当前没有内容保存！"));
+            Assert.Equal(1, Ui.Rows("select * from Bu_Buy where BuyNo='T5ED1'").Rows.Count);
+            Assert.Equal(5 * Cost("1002"), Convert.ToDecimal(Header("T5ED1")["PayMoney"]));
+            edit.Dispose();
 
             Browse(list, "T5ED2");
             int open = Application.OpenForms.Count;
@@ -157,6 +168,21 @@ namespace GALSALOR.Tests
             Assert.Equal(0, Ui.Rows("select * from Bu_Buy where BuyNo='T5DE2'").Rows.Count);
             Assert.Equal(1, Ui.Rows("select * from Bu_Buy where BuyNo='T5DE1'").Rows.Count);
             Assert.Equal(1, Ui.Rows("select * from Bu_Buy where BuyNo='T5DE3'").Rows.Count);
+        }
+
+        [Fact]
+        public void EmptyList_EditRefused_HeaderClickAfterDeletingTheLastOrderShowsNoLines()
+        {
+            Order("T5EM1", 1, 1, "1001", 1, "2024-04-02");
+            PurIn list = List();
+            Assert.Contains(Ui.Answer(DialogResult.OK, () => Click(list, "edit")), s => s.Contains("请选定单据后操作！"));
+            Browse(list, "T5EM1");
+            DataGridView dtl = Ui.Get<DataGridView>(list, "ShowDtl");
+            Assert.Equal(1, dtl.Rows.Count);
+            Ui.Get<DataGridView>(list, "ShowId").Rows[0].Cells["ck"].Value = true;
+            Ui.Answer(DialogResult.OK, () => Click(list, "del"));
+            Ui.Call(list, "ShowId_CellClick", null, new DataGridViewCellEventArgs(1, -1));
+            Assert.Equal(0, dtl.Rows.Count);
         }
 
         [Fact]

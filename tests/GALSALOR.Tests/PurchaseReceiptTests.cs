@@ -102,6 +102,7 @@ namespace GALSALOR.Tests
         public void Browse_FiltersByBuyerStatusSupplierNumberGoodsAndDate()
         {
             PurInLib list = List();
+            Ui.Call(list, "ShowId_CellClick", null, new DataGridViewCellEventArgs(1, -1));
             string a = Add(list, "G001", "1001 2 11.3 B1"), b = Add(list, "鑫源堂", "1002 3 7.91 B2");
             Func<string> found = () => string.Join(",", Browse(list, null).Rows.Cast<DataGridViewRow>()
                 .Select(r => r.Cells["BuyNo"].Value.ToString()).Where(n => n == a || n == b));
@@ -127,7 +128,7 @@ namespace GALSALOR.Tests
         }
 
         [Fact]
-        public void EditDraft_ChangedQuantityAndGoodsSaveOverTheReceiptWithTheirAmounts()
+        public void EditDraft_ChangedQuantityAndGoodsSaveOverTheReceiptWithTheirAmounts_BadPriceOrNoLinesKeepIt()
         {
             PurInLib list = List();
             string no = Add(list, "G001", "1001 10 11.3 E1", "1003 1 9.04 E2");
@@ -143,7 +144,20 @@ namespace GALSALOR.Tests
             Cell(f, "GoodsNo", "2001");
             Ui.Answer(DialogResult.Yes, () => Ui.Call(f, "Save_Click", null, null));
             Assert.Equal("2|1|1|1|张丽|236|210|380", Head(no));
-            Assert.Equal("1001 20 226,2001 1 10", string.Join(",", Ui.Rows("select GoodsNo||' '||BuyQyt::float8||' '||CostMoney::float8 from Bu_BuyLib where BuyNo='" + no + "' order by GoodsNo").Rows.Cast<DataRow>().Select(r => r[0])));
+            Func<string> lines = () => string.Join(",", Ui.Rows("select GoodsNo||' '||BuyQyt::float8||' '||CostMoney::float8 from Bu_BuyLib where BuyNo='" + no + "' order by GoodsNo").Rows.Cast<DataRow>().Select(r => r[0]));
+            Assert.Equal("1001 20 226,2001 1 10", lines());
+            Browse(list, no);
+            Click(list, "edit");
+            f = Application.OpenForms.OfType<PurInLibEdit>().Last();
+            f.Dtl.CurrentCell = f.Dtl.Rows[0].Cells["CostPrice"];
+            Ui.Answer(DialogResult.OK, () => Cell(f, "CostPrice", "x"));
+            Assert.Contains(Ui.Answer(DialogResult.Yes, () => Ui.Call(f, "Save_Click", null, null)), s => s.Contains("请输入正确的数值！"));
+            foreach (DataGridViewRow r in f.Dtl.Rows) r.Cells["ck"].Value = true;
+            Ui.Call(f, "DelDtl_Click", null, null);
+            Assert.Contains(Ui.Answer(DialogResult.Yes, () => Ui.Call(f, "Save_Click", null, null)), s => s.Contains("当前没有内容保存！"));
+            Assert.Equal("1001 20 226,2001 1 10", lines());
+            Assert.Equal("2|1|1|1|张丽|236|210|380", Head(no));
+            f.Dispose();
         }
 
         [Fact]

@@ -106,7 +106,7 @@ namespace GALSALOR.Tests
         }
 
         [Fact]
-        public void AddLine_GoodsWithoutStockRefused_NonNumericQuantityRefused()
+        public void AddLine_GoodsWithoutStockRefused_NonNumericQuantityRefused_ExportShowsNothing()
         {
             PurBack_V list = List();
             Click(list, "add");
@@ -118,11 +118,12 @@ namespace GALSALOR.Tests
             Type(f, "GoodsNo", a = Goods(4));
             Assert.Contains("请输入正确的数值！", Ui.Answer(DialogResult.OK, () => Type(f, "BuyQyt", "x")).Single());
             Assert.Equal(1, f.Dtl.Rows.Count);
+            Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Call(f, "Exp_Click", null, null)));
             f.Close();
         }
 
         [Fact]
-        public void Browse_ListsDraftWithLinesAndTotals_FiltersBySupplierGoodsAndStatus()
+        public void Browse_ListsDraftWithLinesAndTotals_FiltersBySupplierGoodsAndStatus_LinesGoneShowNone()
         {
             PurBack_V list = List();
             string b = Goods(20, 30), no = Add(list, b + " 5 1");
@@ -139,10 +140,15 @@ namespace GALSALOR.Tests
             Assert.Equal(1, Browse(list, "").Rows.Count);
             Ui.Get<ComboBox>(list, "SoStaut").Text = "确定";
             Assert.Equal(0, Browse(list, "").Rows.Count);
+            Ui.Get<ComboBox>(list, "SoStaut").Text = "全部";
+            Browse(list, no);
+            DbHelper.ExecuteSql("delete from Bu_BuyLib where BuyNo='" + no + "'");
+            Ui.Call(list, "ShowId_CellClick", null, new DataGridViewCellEventArgs(1, 0));
+            Assert.Equal(0, dtl.Rows.Count);
         }
 
         [Fact]
-        public void EditDraft_ChangedQuantitySavesOverTheReturnKeepingSettlement()
+        public void EditDraft_ChangedQuantitySavesOverTheReturnKeepingSettlement_BadPriceOrNoLinesKeepIt()
         {
             PurBack_V list = List();
             string a = Goods(8), no = Add(list, a + " 3");
@@ -155,12 +161,25 @@ namespace GALSALOR.Tests
             Ui.Answer(DialogResult.Yes, () => Ui.Call(f, "Save_Click", null, null));
             Assert.Equal("1|1|20|30", Row("select Status, FinalType, PayMoney::float8, OtherMoney::float8 from Bu_BuyLibId where BuyNo='" + no + "'"));
             Assert.Equal(a + "|2|10|20|30|B1|" + a + "1", Lines(no));
+            Browse(list, no);
+            Click(list, "edit");
+            f = Application.OpenForms.OfType<PurBackEdit>().Last();
+            f.Dtl.CurrentCell = f.Dtl.Rows[0].Cells["CostPrice"];
+            Type(f, "CostPrice", "x");
+            Assert.Contains(Ui.Answer(DialogResult.Yes, () => Ui.Call(f, "Save_Click", null, null)), s => s.Contains("请输入正确的数值！"));
+            f.Dtl.Rows[0].Cells["ck"].Value = true;
+            Ui.Call(f, "DelDtl_Click", null, null);
+            Assert.Contains(Ui.Answer(DialogResult.Yes, () => Ui.Call(f, "Save_Click", null, null)), s => s.Contains("当前没有内容保存！"));
+            Assert.Equal("1|1|20|30", Row("select Status, FinalType, PayMoney::float8, OtherMoney::float8 from Bu_BuyLibId where BuyNo='" + no + "'"));
+            Assert.Equal(a + "|2|10|20|30|B1|" + a + "1", Lines(no));
+            f.Dispose();
         }
 
         [Fact]
-        public void DraftsOnly_DeleteRemovesTickedDraftNotAudited_EditAndAuditRefuseNonDraft()
+        public void DraftsOnly_DeleteRemovesTickedDraftNotAudited_EditAndAuditRefuseNonDraftOrNoneListed()
         {
             PurBack_V list = List();
+            Assert.Contains("请选定单据后操作！", Ui.Answer(DialogResult.OK, () => Click(list, "Audit")).Single());
             string g = Goods(8), b = Add(list, g + " 2"), a = Add(list, g + " 1");
             Browse(list, b);
             Ui.Answer(DialogResult.OK, () => Click(list, "Audit"));

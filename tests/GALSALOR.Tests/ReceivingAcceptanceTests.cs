@@ -68,7 +68,7 @@ namespace GALSALOR.Tests
         }
 
         [Fact]
-        public void Delive_Browse_ListsApprovedOrderWithLines_NotDraft()
+        public void Delive_Browse_ListsApprovedOrderWithLines_NotDraft_LinesGoneShowNone()
         {
             string no = No();
             Order(no + "A", 2);
@@ -87,6 +87,9 @@ namespace GALSALOR.Tests
             Ui.Get<SkinToolStrip>(a, "Btn").Items["browse"].PerformClick();
             Assert.Equal(no + "A", Grid(a, "ShowId").Rows.Cast<DataGridViewRow>().Single().Cells["BuyNo"].Value);
             Ui.Operator();
+            DbHelper.ExecuteSql("delete from Bu_Buy where BuyNo='" + no + "A'");
+            Ui.Call(f, "ShowId_CellClick", null, new DataGridViewCellEventArgs(1, 0));
+            Assert.Equal(0, Grid(f, "ShowDtl").Rows.Count);
         }
 
         [Fact]

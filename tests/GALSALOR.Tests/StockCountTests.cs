@@ -85,7 +85,26 @@ namespace GALSALOR.Tests
         }
 
         [Fact]
-        public void PandianEdit_CountByGoods_EnterStoresLine_SaveStoresSheet()
+        public void CheckEditOvflAddOvflSub_SaveWithOnlyTheBlankRow_IsRefusedAndStoresNothing()
+        {
+            Ui.Operator();
+            CheckEdit check = new CheckEdit();
+            OvflAdd add = new OvflAdd();
+            OvflSub sub = new OvflSub();
+            foreach (Form f in new Form[] { check, add, sub })
+            {
+                f.Show();
+                Assert.Contains(Ui.Answer(DialogResult.OK, () => Ui.Call(f, "Save_Click", null, EventArgs.Empty)), s => s.Contains("当前没有内容保存！"));
+                Assert.Equal(1, Ui.Get<DataGridView>(f, "Dtl").Rows.Count);
+            }
+            Assert.Equal(0, Ui.Rows("select ChkNo from Bu_CheckId where ChkNo='" + check.AdjNo.Text + "' union all select OvfNo from Bu_OvflId where OvfNo in ('" + add.OvfNo.Text + "','" + sub.OvfNo.Text + "')").Rows.Count);
+            Ui.Answer(DialogResult.OK, check.Close);
+            add.Dispose();
+            sub.Dispose();
+        }
+
+        [Fact]
+        public void PandianEdit_CountByGoods_EnterStoresLine_AgainReplacesIt_NoProductRefused_SaveStoresSheet()
         {
             Lot(2, "1002", "T11A", "B11A", 10, 6.8m);
             Ui.Operator();
@@ -94,10 +113,16 @@ namespace GALSALOR.Tests
             DataGridView g = form.PandianDtl;
             string no = Ui.Get<Control>(form, "BuNo").Text;
             Func<bool> enter = () => (bool)Ui.Call(form, "ProcessCmdKey", new Message(), Keys.Enter);
+            Edit(g, "ReQty", "7");
+            Assert.Contains(Ui.Answer(DialogResult.OK, () => enter()), s => s.Contains("请先选择商品！"));
+            g.CurrentCell = g.Rows[0].Cells["GoodsNo"];
             Pick(() => enter(), "goodsno", "1002");
             Assert.Equal("ReQty", g.CurrentCell.OwningColumn.Name);
             decimal book = Convert.ToDecimal(g.CurrentRow.Cells["Qty"].Value);
             Refuses(q => { Edit(g, "ReQty", q); enter(); }, g, "ReQty");
+            Edit(g, "ReQty", "6");
+            enter();
+            g.CurrentCell = g.Rows[0].Cells["ReQty"];
             Edit(g, "ReQty", "7");
             enter();
             DataTable stored = Ui.Rows("select * from Bu_Check where ChkNo = '" + no + "'");
@@ -120,7 +145,7 @@ namespace GALSALOR.Tests
         }
 
         [Fact]
-        public void OvflAdd_OverflowSlip_SavesBuType7LinesAndTotals_PriceEditChecksPrice()
+        public void OvflAdd_OverflowSlip_SavesBuType7LinesAndTotals_LineWithoutLot_PriceEditChecksPrice()
         {
             Ui.Operator();
             OvflAdd form = new OvflAdd();
@@ -135,22 +160,24 @@ namespace GALSALOR.Tests
             Type(g, "StartDate", "20240101");
             Assert.Equal("2024-01-01", g.Rows[0].Cells["StartDate"].Value);
             Type(g, "EndDate", "20251231");
-            Pick(() => Type(g, "GoodsNo", "1001"), "goodsno", "1001");
-            Type(g, "BuQty", "1");
-            Type(g, "LotCode", "L7B");
-            Type(g, "StartDate", "20240301");
-            Type(g, "EndDate", "20260228");
             g.CurrentCell = g.Rows[0].Cells["CostPrice"];
             var seen = Ui.Answer(DialogResult.OK, () => Type(g, "CostPrice", "x"));
             Assert.Contains(seen, s => s.Contains("请输入正确的数值！"));
             Type(g, "CostPrice", "4");
             Assert.Equal(8m, g.Rows[0].Cells["CostMoney"].Value);
+            Type(g, "LotCode", "L7A");
+            Type(g, "StartDate", "20240101");
+            Type(g, "EndDate", "20251231");
+            // the next line is saved while its lot cell is open and still empty
+            Pick(() => Type(g, "GoodsNo", "1001"), "goodsno", "1001");
+            Type(g, "BuQty", "1");
             Ui.Answer(DialogResult.Cancel, () => Ui.Call(form, "Save_Click", null, EventArgs.Empty));
-            DataTable lines = Ui.Rows("select * from Bu_Ovfl where OvfNo = '" + no + "' order by LotCode");
+            DataTable lines = Ui.Rows("select * from Bu_Ovfl where OvfNo = '" + no + "' order by GoodsNo desc");
             DataTable head = Ui.Rows("select * from Bu_OvflId where OvfNo = '" + no + "'");
             Assert.Equal(2, lines.Rows.Count);
             Assert.Equal(8m, lines.Rows[0]["costmoney"]);
             Assert.Equal(new DateTime(2025, 12, 31), lines.Rows[0]["enddate"]);
+            Assert.Equal("", lines.Rows[1]["lotcode"]);
             Assert.Equal(7, head.Rows[0]["butype"]);
             Assert.Equal(8m + (decimal)lines.Rows[1]["costmoney"], head.Rows[0]["costmoney"]);
             Assert.Equal((decimal)lines.Rows[0]["salemoney"] + (decimal)lines.Rows[1]["salemoney"], head.Rows[0]["salemoney"]);
