@@ -399,10 +399,15 @@ namespace GALSALOR
                 else if (Common.IsToDate(this.Dtl.CurrentRow.Cells["EndDate"].Value.ToString()) != "1")
                 {
                     this.Dtl.CurrentRow.Cells["EndDate"].Value = Common.IsToDate(this.Dtl.CurrentRow.Cells["EndDate"].Value.ToString());
-                    // Whether or not the expiry date was converted, a new row is appended. The
-                    // cursor goes to the goods code of the row directly below.
+                    // An expiry date that was converted, or that already reads as a date, ends the
+                    // line: a new row is appended. The cursor goes to the goods code of the row
+                    // directly below.
                     int rowIndex = this.Dtl.Rows.Add();
                     this.Dtl.CurrentCell = this.Dtl.Rows[this.Dtl.CurrentCell.RowIndex + 1].Cells["GoodsNo"];
+                }
+                else if (!Common.IsDate(this.Dtl.CurrentRow.Cells["EndDate"].Value.ToString()))
+                {
+                    MessageBox.Show("请输入正确的有效日期！", "系统提示", MessageBoxButtons.OK);
                 }
                 else
                 {

@@ -299,12 +299,14 @@ namespace GALSALOR
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             //这句是绑定回车的。
-            if (keyData == Keys.Enter && (bg == true || this.Dtl.Focused))
+            if (keyData == Keys.Enter && (bg == true || this.Dtl.Focused) && this.Dtl.CurrentCell != null)
             {
                 //商品编码的回车事件
                 if (Dtl.Columns[Dtl.CurrentCell.ColumnIndex].Name == "GoodsNo")
                 {
                     this.Dtl.EndEdit();
+                    if (this.Dtl.CurrentRow.Cells["GoodsNo"].Value == null)
+                        return true;
                     if (GoodsCount(this.Dtl.CurrentRow.Cells["GoodsNo"].Value.ToString().Trim()) < 1)
                     {
                         MessageBox.Show("未查询到此商品！", "提示");
@@ -416,6 +418,11 @@ namespace GALSALOR
                     {
                         if (Common.IsToDate(Dtl.CurrentRow.Cells["StartDate"].Value.ToString()) != "1")
                             Dtl.CurrentRow.Cells["StartDate"].Value = Common.IsToDate(Dtl.CurrentRow.Cells["StartDate"].Value.ToString());
+                        else if (Dtl.CurrentRow.Cells["StartDate"].Value.ToString() != "" && !Common.IsDate(Dtl.CurrentRow.Cells["StartDate"].Value.ToString()))
+                        {
+                            MessageBox.Show("请输入正确的生产日期！", "系统提示", MessageBoxButtons.OK);
+                            return true;
+                        }
                         Dtl.CurrentRow.Cells["EndDate"].Value = Common.ShowEndDate(Convert.ToInt32(Dtl.CurrentRow.Cells["GoodsId"].Value), Dtl.CurrentRow.Cells["StartDate"].Value.ToString()); ;
                         SendKeys.Send("{tab}");
                         return true;
@@ -439,6 +446,11 @@ namespace GALSALOR
                             Dtl.CurrentCell = Dtl.Rows[Dtl.CurrentCell.RowIndex + 1].Cells["GoodsNo"];
                             return true;   
                         }
+                        else if (!Common.IsDate(Dtl.CurrentRow.Cells["EndDate"].Value.ToString()))
+                        {
+                            MessageBox.Show("请输入正确的有效期！", "系统提示", MessageBoxButtons.OK);
+                            return true;
+                        }
                         else
                         {
                             int a;
@@ -459,7 +471,7 @@ namespace GALSALOR
 
         private void Dtl_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
-            bg = true;
+            bg = false;
         }
 
         private void PurInLibEdit_FormClosing(object sender, FormClosingEventArgs e)
@@ -490,7 +502,7 @@ namespace GALSALOR
         
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
-            object expenxObj =DbHelper.GetSingle("select count(*) from V_InLibList Where Companyid=" + Common.GetComId() + " And Sid=" + Dtl.CurrentRow.Cells["GoodsId"].Value + "");
+            object expenxObj = Dtl.CurrentRow == null ? (object)0 : DbHelper.GetSingle("select count(*) from V_InLibList Where Companyid=" + Common.GetComId() + " And Sid=" + Convert.ToInt32(Dtl.CurrentRow.Cells["GoodsId"].Value));
             if (Dtl.Rows.Count > 0 && Convert.ToInt16(expenxObj) > 0)
             {
                 History his = new History();

@@ -99,6 +99,39 @@ namespace GALSALOR.Tests
 
 
         [Fact]
+        public void Typing_BadDatesAreRefused_EnterOnAnEmptyGridOrCodeOrOutsideTheGridChangesNoLine_HistoryWithoutGoodsAsks()
+        {
+            PurInLib list = List();
+            Click(list, "add");
+            PurInLibEdit f = Application.OpenForms.OfType<PurInLibEdit>().Last();
+            f.Dtl.Focus();
+            Ui.Call(f, "ProcessCmdKey", new object[] { new Message(), Keys.Enter });
+            f.InvNo.Text = "G001";
+            Ui.Answer(DialogResult.OK, () =>
+            {
+                Ui.Call(f, "InvNo_MouseDoubleClick", null, null);
+                Cell(f, "GoodsNo", "1001");
+                Cell(f, "BuyQyt", "10");
+                Cell(f, "CostPrice", "9.99");
+                Cell(f, "LotCode", "L1");
+            }, PickLast);
+            Assert.Contains(Ui.Answer(DialogResult.OK, () => Cell(f, "StartDate", "2024x")), s => s.Contains("请输入正确的生产日期！"));
+            Cell(f, "StartDate", "20240501");
+            Assert.Contains(Ui.Answer(DialogResult.OK, () => Cell(f, "EndDate", "2026x")), s => s.Contains("请输入正确的有效期！"));
+            Assert.Equal(1, f.Dtl.Rows.Count);
+            Cell(f, "EndDate", "20260430");
+            f.Dtl.Focus();
+            Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Call(f, "ProcessCmdKey", new object[] { new Message(), Keys.Enter })));
+            f.Dtl.CurrentCell = f.Dtl.Rows[0].Cells["GoodsNo"];
+            f.InvNo.Focus();
+            Ui.Call(f, "ProcessCmdKey", new object[] { new Message(), Keys.Enter });
+            Assert.Equal("9.99|GoodsNo", f.Dtl.Rows[0].Cells["CostPrice"].Value + "|" + f.Dtl.CurrentCell.OwningColumn.Name);
+            f.Dtl.CurrentCell = f.Dtl.Rows[1].Cells["GoodsNo"];
+            Assert.Contains("请选定商品后查询", Ui.Answer(DialogResult.OK, () => Ui.Call(f, "toolStripButton1_Click", null, null)).Single());
+            f.Dispose();
+        }
+
+        [Fact]
         public void Browse_FiltersByBuyerStatusSupplierNumberGoodsAndDate()
         {
             PurInLib list = List();

@@ -159,6 +159,8 @@ namespace GALSALOR.Tests
             Type(g, "LotCode", "L7A");
             Type(g, "StartDate", "20240101");
             Assert.Equal("2024-01-01", g.Rows[0].Cells["StartDate"].Value);
+            Assert.Contains(Ui.Answer(DialogResult.OK, () => Type(g, "EndDate", "2025x")), s => s.Contains("请输入正确的有效日期！"));
+            Assert.Equal(1, g.Rows.Count);
             Type(g, "EndDate", "20251231");
             g.CurrentCell = g.Rows[0].Cells["CostPrice"];
             var seen = Ui.Answer(DialogResult.OK, () => Type(g, "CostPrice", "x"));
